@@ -1,5 +1,4 @@
 using System;
-using Module.MbCoreC;
 
 namespace SellaVio
 {

@@ -1,6 +1,4 @@
 using System;
-using Spire.Xls;
-using WindowsFormsApp1.Com;
 namespace SellaVio
 {
     /// <summary>

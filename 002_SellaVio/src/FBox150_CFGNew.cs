@@ -1,4 +1,3 @@
-using SellaVio.Modbus;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

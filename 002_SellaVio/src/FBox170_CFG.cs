@@ -3,11 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Net.NetworkInformation;
 using SellaVio;
-using M2Mqtt.Messages;
-using FZ_LoRa.LoRa;
-using FZ_LowPowerLoRa.LowPowerLoRa;
 using System.Linq.Expressions;
-using Spire.Xls;
 using System.Web;
 
 /// <summary>

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.IO.Ports;
 using System.Timers;
-using Spire.Xls;
-using Spire.Xls.Core;
 
 namespace SellaVio
 {

@@ -1,4 +1,3 @@
-using SellaVio.Lib;
 using System;
 using System.Windows.Forms;
 

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Runtime.Serialization.Json;
 using System.Windows.Forms;
-using Spire.Xls;              //EXCEL文件处理
 
 namespace SellaVio
 {

@@ -1,8 +1,6 @@
-using FreeMQTTClient;
 using System;
 using System.Runtime.Remoting.Messaging;
 using System.Text;
-using Spire.Xls.Core.Spreadsheet.PivotTable;
 using System.Security;
 using System.Drawing.Imaging;
 using System.Windows.Forms;

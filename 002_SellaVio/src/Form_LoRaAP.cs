@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using System.Net.Sockets;
-using N2DEV;
 using System.Security.Policy;
 
 

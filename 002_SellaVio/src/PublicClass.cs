@@ -1,11 +1,8 @@
-using BasicLibrary;
-using BasicLibrary.Device;
 using System;
 using System.Data;
 using System.Data.OleDb;
 using System.Text;
 using System.Windows.Forms;
-using Telink_MQTT;
 
 namespace SellaVio
 {
