@@ -21,6 +21,13 @@ namespace SellaVio
 
             mbcom = new Com_TF02(f1.bs);
 
+            // Below firmware 7.0, ver keeps its default of 0. Every bus call in this window passes
+            // ver, so this check decides the value they all get.
+            if (f1.g_FWVer >= 7.0)
+            {
+                ver = 0x02;
+            }
+
             // Firmware below 6.15 skips the bus reads and shows fixed defaults in disabled boxes.
             // The dedust section stays enabled either way.
             if(f1.g_FWVer >= 6.15)
@@ -41,12 +48,6 @@ namespace SellaVio
                 textBox_TF02Threshold_Dist.Text = "0";
             }
 
-            // Below firmware 7.0, ver keeps its default of 0. Every bus call in this window passes
-            // ver, so this check decides the value they all get.
-            if (f1.g_FWVer >= 7.0)
-            {
-                ver = 0x02;
-            }
         }
 
         private void button_TF02_Ret_Click(object sender, EventArgs e)
