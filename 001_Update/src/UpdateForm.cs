@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Configuration;
 using System.Drawing;
 using System.Reflection;
 using System.Diagnostics;
@@ -32,7 +33,7 @@ namespace Update {
                 try {
                     client.DownloadFileCompleted += new AsyncCompletedEventHandler(client_DownloadFileCompleted);
                     client.DownloadProgressChanged += new DownloadProgressChangedEventHandler(client_DownloadProgressChanged);
-                    client.DownloadFileAsync(new Uri("http://203.0.113.10:8020/update/sellaVioDownload"), tmp_path+"SellaVio.exe");
+                    client.DownloadFileAsync(new Uri(ConfigurationManager.OpenExeConfiguration(Assembly.GetExecutingAssembly().Location).AppSettings.Settings["UpdateUrl"]?.Value ?? "http://203.0.113.10:8020/update/sellaVioDownload"), tmp_path+"SellaVio.exe");
                 }
                 catch (WebException ex) {
                     MessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -49,7 +50,7 @@ namespace Update {
                 DialogResult dr = MessageBox.Show("更新成功", "更新", MessageBoxButtons.OK);
                 if (dr == DialogResult.OK) {
                     Process process = new Process();
-                    process.StartInfo.FileName = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\SellaVio.exe";
+                    process.StartInfo.FileName = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "SellaVio.exe");
                     process.StartInfo.Arguments = Assembly.GetExecutingAssembly().GetName().CodeBase;
                     process.StartInfo.CreateNoWindow = true;
                     process.Start();
@@ -70,7 +71,7 @@ namespace Update {
 
         private void cancel_btn_Click(object sender, EventArgs e) {
             Process process = new Process();
-            process.StartInfo.FileName = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\SellaVio.exe";
+            process.StartInfo.FileName = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "SellaVio.exe");
             process.StartInfo.Arguments = Assembly.GetExecutingAssembly().GetName().CodeBase;
             process.StartInfo.CreateNoWindow = true;
             process.Start();

@@ -229,7 +229,7 @@ namespace SellaVio
 
             try
             {
-                ProductKey = System.Text.Encoding.Default.GetString(datachar);
+                ProductKey = System.Text.Encoding.Default.GetString(datachar, 0, 12);
             }
             catch
             {
@@ -313,7 +313,7 @@ namespace SellaVio
 
             try
             {
-                ProductKey = System.Text.Encoding.Default.GetString(datachar);
+                ProductKey = System.Text.Encoding.Default.GetString(datachar, 0, 12);
             }
             catch
             {
@@ -377,19 +377,18 @@ namespace SellaVio
             byte[] temp = System.Text.Encoding.Default.GetBytes(RegionID);
             // Packs two bytes per register, high byte first. An odd final byte goes in the high
             // half with a zero low half, so "abc" becomes 0x6162, 0x6300.
-            for (i = 0; i < (temp.Length / 2); i++)
+            for (i = 0; i < (temp.Length / 2) && i < 16; i++)
             {
                 data[i] = (ushort)((temp[i * 2] << 8) + temp[i * 2 + 1]);
             }
 
-            if ((temp.Length % 2) == 1)
+            if ((temp.Length % 2) == 1 && i < 16)
             {
                 data[i] = (ushort)((temp[i * 2] << 8));
             }
 
-            // Only the first 8 registers (16 bytes) are sent, so longer text is cut. A string over
-            // 32 bytes throws IndexOutOfRangeException in the packing loop, because data holds 16
-            // registers.
+            // Only the first 8 registers (16 bytes) are sent, so longer text is cut. Packing stops
+            // at the 16 registers data holds.
             if (!(bs.Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_ALI_REGIONID, 8, data)))
             { return false; }
 
@@ -398,11 +397,11 @@ namespace SellaVio
                 data[i] = 0;
             }
             temp = System.Text.Encoding.Default.GetBytes(ProductKey);
-            for (i = 0; i < (temp.Length / 2); i++)
+            for (i = 0; i < (temp.Length / 2) && i < 16; i++)
             {
                 data[i] = (ushort)((temp[i * 2] << 8) + temp[i * 2 + 1]);
             }
-            if ((temp.Length % 2) == 1)
+            if ((temp.Length % 2) == 1 && i < 16)
             {
                 data[i] = (ushort)((temp[i * 2] << 8));
             }
@@ -416,11 +415,11 @@ namespace SellaVio
                 data[i] = 0;
             }
             temp = System.Text.Encoding.Default.GetBytes(DeviceName);
-            for (i = 0; i < (temp.Length / 2); i++)
+            for (i = 0; i < (temp.Length / 2) && i < 16; i++)
             {
                 data[i] = (ushort)((temp[i * 2] << 8) + temp[i * 2 + 1]);
             }
-            if ((temp.Length % 2) == 1)
+            if ((temp.Length % 2) == 1 && i < 16)
             {
                 data[i] = (ushort)((temp[i * 2] << 8));
             }
@@ -434,11 +433,11 @@ namespace SellaVio
                 data[i] = 0;
             }
             temp = System.Text.Encoding.Default.GetBytes(DeviceSecret);
-            for (i = 0; i < (temp.Length / 2); i++)
+            for (i = 0; i < (temp.Length / 2) && i < 16; i++)
             {
                 data[i] = (ushort)((temp[i * 2] << 8) + temp[i * 2 + 1]);
             }
-            if ((temp.Length % 2) == 1)
+            if ((temp.Length % 2) == 1 && i < 16)
             {
                 data[i] = (ushort)((temp[i * 2] << 8));
             }

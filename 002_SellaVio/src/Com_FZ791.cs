@@ -336,8 +336,8 @@ namespace SellaVio
 		public bool DVCal_End(byte Slave_Address, double refValue)
 		{
 			ushort[] reg = new ushort[1];
-			// The reference is sent in hundredths and truncated, so 12.345 is written as 1234.
-			reg[0] = (ushort)(refValue* 100);
+			// The reference is sent in hundredths, rounded, so 1.15 is written as 115.
+			reg[0] = (ushort)Math.Round(refValue* 100);
 			if (!bs.Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_DV_CAL_REF, 1, reg))
 			{
 				return false;
@@ -377,7 +377,7 @@ namespace SellaVio
 		public bool DICal_End(byte Slave_Address, double refValue)
 		{
 			ushort[] reg = new ushort[1];
-			reg[0] = (ushort)(refValue * 100);
+			reg[0] = (ushort)Math.Round(refValue * 100);
 			if (!bs.Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_DI_CAL_REF, 1, reg))
 			{
 				return false;
@@ -505,7 +505,7 @@ namespace SellaVio
 		public bool AVCal_End(byte Slave_Address, double refValue)
 		{
 			ushort[] reg = new ushort[1];
-			reg[0] = (ushort)(refValue * 100);
+			reg[0] = (ushort)Math.Round(refValue * 100);
 			if (!bs.Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_AV_CAL_REF, 1, reg))
 			{
 				return false;
@@ -544,7 +544,7 @@ namespace SellaVio
 			ushort[] reg = new ushort[1];
 			// The current reference is scaled by 1000, so 1.5 is written as 1500, while the
 			// voltage references use 100. A scaled value above 65535 does not fit the register.
-			reg[0] = (ushort)(refValue * 1000);
+			reg[0] = (ushort)Math.Round(refValue * 1000);
 			if (!bs.Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_AI_CAL_REF, 1, reg))
 			{
 				return false;

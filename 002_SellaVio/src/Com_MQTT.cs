@@ -591,14 +591,14 @@ namespace SellaVio
             for (i = 0; i < 16; i++)
                 buf[i] = 0x00;
             byte[] MqttConfigBuf = ASCIIEncoding.Default.GetBytes(RegionID);
-            for (i = 0; i < MqttConfigBuf.Length / 2; i++)
+            for (i = 0; i < MqttConfigBuf.Length / 2 && i < 16; i++)
             {
                 // Two characters go into each register, the first in the high byte. "AB" becomes
                 // 0x4142.
                 buf[i] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 // An odd last character goes in the high byte with a zero low byte. "ABC" becomes
                 // 0x4142 followed by 0x4300.
@@ -615,12 +615,12 @@ namespace SellaVio
             for (i = 0; i < 16; i++)
                 buf[i] = 0x00;
             MqttConfigBuf = ASCIIEncoding.Default.GetBytes(ProductKey);
-            for (i = 0; i < MqttConfigBuf.Length / 2; i++)
+            for (i = 0; i < MqttConfigBuf.Length / 2 && i < 16; i++)
             {
                 buf[i] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[i] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -633,12 +633,12 @@ namespace SellaVio
             for (i = 0; i < 16; i++)
                 buf[i] = 0x00;
             MqttConfigBuf = ASCIIEncoding.Default.GetBytes(DeviceName);
-            for (i = 0; i < MqttConfigBuf.Length / 2; i++)
+            for (i = 0; i < MqttConfigBuf.Length / 2 && i < 16; i++)
             {
                 buf[i] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[i] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -652,12 +652,12 @@ namespace SellaVio
             for (i = 0; i < 16; i++)
                 buf[i] = 0x00;
             MqttConfigBuf = ASCIIEncoding.Default.GetBytes(DeviceSecret);
-            for (i = 0; i < MqttConfigBuf.Length / 2; i++)
+            for (i = 0; i < MqttConfigBuf.Length / 2 && i < 16; i++)
             {
                 buf[i] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[i] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -689,12 +689,12 @@ namespace SellaVio
                 buf[i] = 0x00;
             byte[] MqttConfigBuf = ASCIIEncoding.Default.GetBytes(RegionID);
 
-            for (i = 0; i < MqttConfigBuf.Length / 2; i++)
+            for (i = 0; i < MqttConfigBuf.Length / 2 && i < 16; i++)
             {
                 buf[i] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[i] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -707,12 +707,12 @@ namespace SellaVio
             for (i = 0; i < 16; i++)
                 buf[i] = 0x00;
             MqttConfigBuf = ASCIIEncoding.Default.GetBytes(EnterpriseID);
-            for (i = 0; i < MqttConfigBuf.Length / 2; i++)
+            for (i = 0; i < MqttConfigBuf.Length / 2 && i < 16; i++)
             {
                 buf[i] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[i] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -727,12 +727,12 @@ namespace SellaVio
             for (i = 0; i < 16; i++)
                 buf[i] = 0x00;
             MqttConfigBuf = ASCIIEncoding.Default.GetBytes(ProductKey);
-            for (i = 0; i < MqttConfigBuf.Length / 2; i++)
+            for (i = 0; i < MqttConfigBuf.Length / 2 && i < 16; i++)
             {
                 buf[i] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[i] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -744,12 +744,12 @@ namespace SellaVio
             for (i = 0; i < 16; i++)
                 buf[i] = 0x00;
             MqttConfigBuf = ASCIIEncoding.Default.GetBytes(DeviceName);
-            for (i = 0; i < MqttConfigBuf.Length / 2; i++)
+            for (i = 0; i < MqttConfigBuf.Length / 2 && i < 16; i++)
             {
                 buf[i] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[i] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -762,12 +762,12 @@ namespace SellaVio
             for (i = 0; i < 16; i++)
                 buf[i] = 0x00;
             MqttConfigBuf = ASCIIEncoding.Default.GetBytes(DeviceSecret);
-            for (i = 0; i < MqttConfigBuf.Length / 2; i++)
+            for (i = 0; i < MqttConfigBuf.Length / 2 && i < 16; i++)
             {
                 buf[i] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[i] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -819,12 +819,12 @@ namespace SellaVio
             for (i = 0; i < 16; i++)
                 buf[i] = 0x00;
             MqttConfigBuf = ASCIIEncoding.Default.GetBytes(RegionID);
-            for (i = 0; i < MqttConfigBuf.Length / 2; i++)
+            for (i = 0; i < MqttConfigBuf.Length / 2 && i < 16; i++)
             {
                 buf[i] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[i] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -837,12 +837,12 @@ namespace SellaVio
             for (i = 0; i < 16; i++)
                 buf[i] = 0x00;
             MqttConfigBuf = ASCIIEncoding.Default.GetBytes(EnterpriseID);
-            for (i = 0; i < MqttConfigBuf.Length / 2; i++)
+            for (i = 0; i < MqttConfigBuf.Length / 2 && i < 16; i++)
             {
                 buf[i] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[i] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -855,12 +855,12 @@ namespace SellaVio
             for (i = 0; i < 16; i++)
                 buf[i] = 0x00;
             MqttConfigBuf = ASCIIEncoding.Default.GetBytes(ProductKey);
-            for (i = 0; i < MqttConfigBuf.Length / 2; i++)
+            for (i = 0; i < MqttConfigBuf.Length / 2 && i < 16; i++)
             {
                 buf[i] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[i] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -872,12 +872,12 @@ namespace SellaVio
             for (i = 0; i < 16; i++)
                 buf[i] = 0x00;
             MqttConfigBuf = ASCIIEncoding.Default.GetBytes(DeviceName);
-            for (i = 0; i < MqttConfigBuf.Length / 2; i++)
+            for (i = 0; i < MqttConfigBuf.Length / 2 && i < 16; i++)
             {
                 buf[i] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[i] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -890,12 +890,12 @@ namespace SellaVio
             for (i = 0; i < 16; i++)
                 buf[i] = 0x00;
             MqttConfigBuf = ASCIIEncoding.Default.GetBytes(DeviceSecret);
-            for (i = 0; i < MqttConfigBuf.Length / 2; i++)
+            for (i = 0; i < MqttConfigBuf.Length / 2 && i < 16; i++)
             {
                 buf[i] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[i] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -1407,7 +1407,7 @@ namespace SellaVio
                 buf[18 + i] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[18 + i] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -1437,7 +1437,7 @@ namespace SellaVio
                 buf[i] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[i] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -1449,7 +1449,7 @@ namespace SellaVio
                 buf[i + 16] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[i + 16] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -1461,7 +1461,7 @@ namespace SellaVio
                 buf[i + 16 * 2] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[i + 16 * 2] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -1472,7 +1472,7 @@ namespace SellaVio
                 buf[i + 16 * 3] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[i + 16 * 3] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -1533,7 +1533,7 @@ namespace SellaVio
                 buf[18 + i] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[18 + i] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -1561,7 +1561,7 @@ namespace SellaVio
                 buf[i] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[i] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -1573,7 +1573,7 @@ namespace SellaVio
                 buf[i + 16] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[i + 16] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -1585,7 +1585,7 @@ namespace SellaVio
                 buf[i + 16 * 2] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[i + 16 * 2] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -1596,7 +1596,7 @@ namespace SellaVio
                 buf[i + 16 * 3] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[i + 16 * 3] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -1666,7 +1666,7 @@ namespace SellaVio
                 buf[i] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[i] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -1695,7 +1695,7 @@ namespace SellaVio
                 buf[i] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 32)
             {
                 buf[i] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -1706,7 +1706,7 @@ namespace SellaVio
                 buf[i + 32] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 32)
             {
                 buf[i + 32] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -1726,7 +1726,7 @@ namespace SellaVio
                 buf[i] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 32)
             {
                 buf[i] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -1737,7 +1737,7 @@ namespace SellaVio
                 buf[i + 32] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 32)
             {
                 buf[i + 32] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }
@@ -1844,7 +1844,7 @@ namespace SellaVio
                 buf[18 + i] = (ushort)((MqttConfigBuf[2 * i] << 8) + MqttConfigBuf[2 * i + 1]);
             }
             //若是奇数字节用0补齐
-            if (MqttConfigBuf.Length % 2 == 1)
+            if (MqttConfigBuf.Length % 2 == 1 && i < 16)
             {
                 buf[18 + i] = (ushort)(MqttConfigBuf[2 * i] << 8);
             }

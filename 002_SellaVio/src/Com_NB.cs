@@ -284,7 +284,7 @@ namespace SellaVio
             }
             try
             {
-                IMEI = System.Text.Encoding.Default.GetString(str1);
+                IMEI = System.Text.Encoding.Default.GetString(str1, 0, 16);
             }
             catch
             {
@@ -299,7 +299,7 @@ namespace SellaVio
             }
             try
             {
-                IMSI = System.Text.Encoding.Default.GetString(str1);
+                IMSI = System.Text.Encoding.Default.GetString(str1, 0, 16);
             }
             catch
             {
@@ -351,7 +351,7 @@ namespace SellaVio
             }
             try
             {
-                IMEI = System.Text.Encoding.Default.GetString(str1);
+                IMEI = System.Text.Encoding.Default.GetString(str1, 0, 16);
             }
             catch
             {
@@ -365,7 +365,7 @@ namespace SellaVio
             }
             try
             {
-                IMSI = System.Text.Encoding.Default.GetString(str1);
+                IMSI = System.Text.Encoding.Default.GetString(str1, 0, 16);
             }
             catch
             {
@@ -438,7 +438,7 @@ namespace SellaVio
             }
             try
             {
-                IMEI = System.Text.Encoding.Default.GetString(str1);
+                IMEI = System.Text.Encoding.Default.GetString(str1, 0, 16);
             }
             catch
             {
@@ -452,7 +452,7 @@ namespace SellaVio
             }
             try
             {
-                IMSI = System.Text.Encoding.Default.GetString(str1);
+                IMSI = System.Text.Encoding.Default.GetString(str1, 0, 16);
             }
             catch
             {
@@ -496,7 +496,7 @@ namespace SellaVio
             }
             try
             {
-                SN = System.Text.Encoding.Default.GetString(str1);
+                SN = System.Text.Encoding.Default.GetString(str1, 0, 16);
             }
             catch
             {

@@ -16,8 +16,8 @@ namespace SellaVio {
         /// <summary>
         /// These fields are static, so readings survive closing and reopening the window and are
         /// shared by every EMU_Cal instance. Rms_U, Rms_I1 and PowerP1 are the divisors for the
-        /// KRMS, KIMS and KP writes. They start at 0 and are set only by the read buttons, not by
-        /// Load.
+        /// KRMS, KIMS and KP writes. They are set by the read buttons and read again by each of
+        /// those writes, not by Load.
         /// </summary>
         private static double VRMS;
         private static uint Rms_U;
@@ -125,7 +125,8 @@ namespace SellaVio {
 
         /// <summary>
         /// The factor is the reference voltage divided by the raw code, sent as the bit pattern of
-        /// a float. Rms_U must come from an earlier VRMS read in this or a previous window.
+        /// a float. Rms_U is read from the device first, so the factor uses the current code, not
+        /// one left from an earlier read (or 0 before any).
         /// </summary>
         private void button_EMUCal_KRMS_Write_Click(System.Object sender, System.EventArgs e) {
             double KrmsU = 0;
@@ -137,6 +138,7 @@ namespace SellaVio {
                 return;
             }
 
+            if (!f1.bs.FZ810_ReadEMURmsU(f1.g_ID, ref Rms_U)) { this.stsStatus.Text = f1.bs.modbusStatus; return; }
             // Narrowing to float keeps about 7 significant digits. For example, 220 V against a
             // code of 440 gives 0.5.
             float KrmsUFlo = (float) (KrmsU / Rms_U);
@@ -171,8 +173,8 @@ namespace SellaVio {
         }
 
         /// <summary>
-        /// Uses the same float-bits conversion as the voltage factor, dividing by Rms_I1 from the
-        /// last current read.
+        /// Uses the same float-bits conversion as the voltage factor, dividing by Rms_I1 read from
+        /// the device first.
         /// </summary>
         private void button_EMUCal_KIMS_Write_Click(System.Object sender, System.EventArgs e) {
             double KrmsI = 0;
@@ -184,6 +186,7 @@ namespace SellaVio {
                 return;
             }
 
+            if (!f1.bs.FZ810_ReadEMURmsI1(f1.g_ID, ref Rms_I1)) { this.stsStatus.Text = f1.bs.modbusStatus; return; }
             float KrmsIFlo = (float) (KrmsI / Rms_I1);
             byte[] ArryI = BitConverter.GetBytes(KrmsIFlo);
 
@@ -213,7 +216,7 @@ namespace SellaVio {
         }
 
         /// <summary>
-        /// Uses the same float-bits conversion, dividing by PowerP1 from the last power read.
+        /// Uses the same float-bits conversion, dividing by PowerP1 read from the device first.
         /// </summary>
         private void button_EMUCal_KP_Write_Click(System.Object sender, System.EventArgs e) {
             double KPower = 0;
@@ -225,6 +228,7 @@ namespace SellaVio {
                 return;
             }
 
+            if (!f1.bs.FZ810_ReadEMUPowerP1(f1.g_ID, ref PowerP1)) { this.stsStatus.Text = f1.bs.modbusStatus; return; }
             float KPowerFlo = (float) (KPower / PowerP1);
             byte[] ArryI = BitConverter.GetBytes(KPowerFlo);
 
@@ -509,8 +513,8 @@ namespace SellaVio {
         }
 
         /// <summary>
-        /// Only engineering values are read here, not raw codes. The correction buttons still
-        /// depend on their read buttons, or on static codes left from an earlier opening.
+        /// Only engineering values are read here, not raw codes; the correction buttons read
+        /// their raw codes themselves.
         /// </summary>
         private void EMU_Cal_Load(object sender, EventArgs e)
         {

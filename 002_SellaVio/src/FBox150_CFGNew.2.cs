@@ -74,7 +74,8 @@ namespace SellaVio
                     return;
                 
                 // This is set before the protocol branch. A stored port number outside the list
-                // range makes this assignment throw.
+                // range is shown and kept as COM1, as other out-of-range device values show item 0.
+                if (s_tag_com_no[i + s_page*8] >= cb2.Items.Count) s_tag_com_no[i + s_page*8] = 0;
                 cb2.SelectedIndex = s_tag_com_no[i + s_page*8];
 
                 tb3 = null;

@@ -575,8 +575,7 @@ namespace SellaVio
                     // at or above FM170_PROTOCOL_NUM fall back to generic Modbus. If the index
                     // changes, setting SelectedIndex here raises
                     // comboBox_Protocol_SelectedIndexChanged. That handler reapplies the group-box
-                    // enables and, on protocol_version 1, clears ReadOnly on the meter-type box
-                    // that was set just above.
+                    // enables and the same meter-type box rule as above.
                     comboBox_Protocol.SelectedIndex = MeterType;
                 }
                 else
@@ -1035,9 +1034,13 @@ namespace SellaVio
                 return;
             }
 
-            // The meter info is written here, before any tag text is converted. Tag addresses
-            // below go through Convert.ToInt32 outside a try block, so they must be decimal
-            // integers. An address of 0 leaves that item unused, per the note in the form.
+            // Tag addresses must be decimal integers; they are checked here, before the meter
+            // info is written, so bad text sends nothing. An address of 0 leaves that item
+            // unused, per the note in the form.
+            int t;
+            if (!int.TryParse(textBox_tagaddr0.Text, out t) || !int.TryParse(textBox_tagaddr1.Text, out t)
+                || (f1.g_FWVer >= 7.3 && (!int.TryParse(textBox_tagaddr2.Text, out t) || !int.TryParse(textBox_tagaddr3.Text, out t))))
+                return;
             if(protocol_version==1)
             {
                 if (f1.g_FWVer >= 7.01)
@@ -1370,13 +1373,14 @@ namespace SellaVio
         {
             // Enables the settings group that applies to the chosen protocol: the Modbus tag slots
             // for generic Modbus, the meter-type box for CJ/T188, and neither for the fixed
-            // protocols. On older CPUs the CJ/T188 type is reset to the fixed 10 hex.
+            // protocols. On older CPUs and firmware before 7.01, which never send the CJ/T188
+            // type, it is reset to the fixed 10 hex.
             if (comboBox_Protocol.SelectedIndex == (int)eFBox170_PROTOCOL.FM170_PROTOCOL_CJT188)
             {
                 groupBox_FBox170_ModbusCfg.Enabled = false;
                 groupBox_FBox170_CJT188Cfg.Enabled = true;
                 //cjt188
-                if (protocol_version == 1)
+                if (protocol_version == 1 && f1.g_FWVer >= 7.01)
                 {
                     textBox_CJT188_MeterType.ReadOnly = false;
                 }

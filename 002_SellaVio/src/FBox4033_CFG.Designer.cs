@@ -148,8 +148,9 @@ namespace SellaVio
             this.comboBox_AI0Type.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_AI0Type.FormattingEnabled = true;
             this.comboBox_AI0Type.Items.AddRange(new object[] {
+            "0-10V",
             "4-20mA",
-            "0-5V"});
+            "NTC"});
             this.comboBox_AI0Type.Location = new System.Drawing.Point(60, 42);
             this.comboBox_AI0Type.Name = "comboBox_AI0Type";
             this.comboBox_AI0Type.Size = new System.Drawing.Size(95, 20);
@@ -497,8 +498,9 @@ namespace SellaVio
             this.comboBox_AI1Type.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_AI1Type.FormattingEnabled = true;
             this.comboBox_AI1Type.Items.AddRange(new object[] {
+            "0-10V",
             "4-20mA",
-            "0-5V"});
+            "NTC"});
             this.comboBox_AI1Type.Location = new System.Drawing.Point(60, 74);
             this.comboBox_AI1Type.Name = "comboBox_AI1Type";
             this.comboBox_AI1Type.Size = new System.Drawing.Size(95, 20);

@@ -82,11 +82,11 @@ namespace SellaVio
 				{
 					cb_DataType.SelectedIndex = 3;
 				}
-				else if(s_tag_datatype[row + s_page*16] == 15||s_tag_datatype[row + s_page*16] == 16||s_tag_datatype[row + s_page*16] == 17||s_tag_datatype[row + s_page*16] == 18||s_tag_datatype[row + s_page*16] == 19)
+				else if(cb_tagdatatype.SelectedIndex == 15||cb_tagdatatype.SelectedIndex == 16||cb_tagdatatype.SelectedIndex == 17||cb_tagdatatype.SelectedIndex == 18||cb_tagdatatype.SelectedIndex == 19)
 				{
 					cb_DataType.SelectedIndex = 5;
 				}
-				else if(s_tag_datatype[row + s_page*16] == 20||s_tag_datatype[row + s_page*16] == 21||s_tag_datatype[row + s_page*16] == 22||s_tag_datatype[row + s_page*16] == 23)
+				else if(cb_tagdatatype.SelectedIndex == 20||cb_tagdatatype.SelectedIndex == 21||cb_tagdatatype.SelectedIndex == 22||cb_tagdatatype.SelectedIndex == 23)
 				{
 					cb_DataType.SelectedIndex = 3;
 				}

@@ -3,9 +3,6 @@ using System.Xml; //.XML
 using System.IO;//FileStream
 using System.Resources; //資源檔
 using System.Reflection; //资源
-using uPLibrary.Networking.M2Mqtt.Messages;
-using uPLibrary.Networking.M2Mqtt.Exceptions;
-using MqttClient = uPLibrary.Networking.M2Mqtt.MqttClient;
 
 namespace SellaVio
 {

@@ -14,23 +14,6 @@ namespace SellaVio
         private int s_com_start;
 
         /// <summary>
-        /// Values are the device's protocol codes, not list indexes. They are not contiguous and do
-        /// not follow the order of the protocol lists.
-        /// </summary>
-        enum eFZ150_PROTOCOL
-        {
-            FZ150_PROTOCOL_MASTER_RCX900 = 0X2C,
-            FZ150_PROTOCOL_MASTER_EPCG2 = 0X2D,
-            FZ150_PROTOCOL_MASTER_MODBUS = 0X2E,
-            FZ150_PROTOCOL_MASTER_CJT188 = 0X30,
-            FZ150_PROTOCOL_MASTER_CJT188_LH = 0X32,
-            FZ150_PROTOCOL_MASTER_DLT645_1997 = 0X31,
-            FZ150_PROTOCOL_MASTER_DLT645_2007 = 0X3E,
-
-            FZ150_PROTOCOL_NULL = 0xFF,
-        }
-
-        /// <summary>
         /// Maps a stored tag address to the list index and text shown for it. For a protocol not
         /// handled here, including FZ150_PROTOCOL_NULL, it returns -1 and leaves both outputs
         /// unchanged. Otherwise it returns 0 and writes both outputs.

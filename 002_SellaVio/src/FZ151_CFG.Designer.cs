@@ -316,7 +316,8 @@ namespace SellaVio
             "SANTEK_3A3",
             "EMERSON_ITRUST",
             "SANTEK_3C3",
-            "APC_SMART"});
+            "APC_SMART",
+            "GE_MODBUS"});
             this.comboBox_FZ151_UPSType.Location = new System.Drawing.Point(65, 21);
             this.comboBox_FZ151_UPSType.Name = "comboBox_FZ151_UPSType";
             this.comboBox_FZ151_UPSType.Size = new System.Drawing.Size(112, 20);

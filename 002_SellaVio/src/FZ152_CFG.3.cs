@@ -3,13 +3,10 @@ using System.Windows.Forms;
 using System.Data.Odbc;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using Spire.Xls;
-using Spire.Xls.Core;
 using System.Net.Sockets;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System.Runtime.Remoting.Messaging;
-using M2Mqtt;
 using System.Net.Http.Headers;
 
 namespace SellaVio

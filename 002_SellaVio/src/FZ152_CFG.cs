@@ -542,18 +542,25 @@ namespace SellaVio
         }
 
         /// <summary>
-        /// Convert.ToInt32 throws on empty or non-numeric text. A bad interval therefore stops
-        /// before anything is written. A bad timeout stops after the interval has already been
-        /// written.
+        /// Both texts are converted before anything is written. Empty or non-numeric text shows a
+        /// message and nothing is written.
         /// </summary>
         private void button_RSsample_write_Click(object sender, EventArgs e)
         {
             int poll = 0;
-            poll = Convert.ToInt32(textBox_polling_interval.Text);
+            int timer = 0;
+            try
+            {
+                poll = Convert.ToInt32(textBox_polling_interval.Text);
+                timer = Convert.ToInt32(textBox_over_timer.Text);
+            }
+            catch
+            {
+                MessageBox.Show("采样间隔或超时设置错误", f1.manufacturer_logo);
+                return;
+            }
             mbcom.WriteComPollInterval(id, poll);
 
-            int timer = 0;
-            timer = Convert.ToInt32(textBox_over_timer.Text);
             // The timeout text is written back only when the write succeeds, which normalizes it,
             // e.g. "007" becomes "7". The interval write result is not checked.
             if (mbcom.WriteComOverTimer(id, timer))
@@ -650,8 +657,8 @@ namespace SellaVio
 
         /// <summary>
         /// Gathers all 16 rows of the current page and writes them in one call, using the page
-        /// number. A missing control or a bad meter address aborts before anything is sent. The
-        /// caches change only if the write succeeds.
+        /// number. A missing control or a bad meter or register address aborts before anything is
+        /// sent. The caches change only if the write succeeds.
         /// </summary>
         private void button_ModifyAll_Click(object sender, EventArgs e)
         {
@@ -745,9 +752,15 @@ namespace SellaVio
                 {
                     return;
                 }
-                // This conversion throws on empty or non-numeric text; no message box is shown for
-                // it.
-                func1[i] = Convert.ToInt32(tb2.Text);
+                try
+                {
+                    func1[i] = Convert.ToInt32(tb2.Text);
+                }
+                catch
+                {
+                    MessageBox.Show("寄存器地址设置错误", f1.manufacturer_logo);
+                    return;
+                }
 
                 cb3 = null;
                 name = "comboBox_modbus_datatype" + i.ToString();
@@ -800,8 +813,8 @@ namespace SellaVio
 
         /// <summary>
         /// Writes one row of the current page as a single tag. Returns -1 when a control is missing
-        /// or the meter address does not parse. Returns 0 otherwise, even if the device write
-        /// failed; the caches are updated only on success.
+        /// or the meter or register address does not parse. Returns 0 otherwise, even if the device
+        /// write failed; the caches are updated only on success.
         /// </summary>
         int button_modify_Click_com(int row)
         {
@@ -892,8 +905,15 @@ namespace SellaVio
             {
                 return -1;
             }
-            // Throws on empty or non-numeric register text, before anything is written.
-            modbus_func = Convert.ToInt32(tb2.Text);
+            try
+            {
+                modbus_func = Convert.ToInt32(tb2.Text);
+            }
+            catch
+            {
+                MessageBox.Show("寄存器地址设置错误", f1.manufacturer_logo);
+                return -1;
+            }
 
             cb3 = null;
             name = "comboBox_modbus_datatype" + row.ToString();

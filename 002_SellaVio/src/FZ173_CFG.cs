@@ -506,9 +506,9 @@ namespace SellaVio
             "LONGBADC",
             "LONGDCBA",
             "FLOATABCD",
-            "FLOATABCD",
-            "FLOATABCD",
-            "FLOATABCD"});
+            "FLOATCDAB",
+            "FLOATBADC",
+            "FLOATDCBA"});
             this.comboBox_FZ173Cfg_Datatype.Location = new System.Drawing.Point(237, 25);
             this.comboBox_FZ173Cfg_Datatype.Name = "comboBox_FZ173Cfg_Datatype";
             this.comboBox_FZ173Cfg_Datatype.Size = new System.Drawing.Size(79, 20);

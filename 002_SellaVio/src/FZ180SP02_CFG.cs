@@ -216,7 +216,7 @@ namespace SellaVio
 
         private void pictureBox_FZ810_ECO_Switch_Click(object sender, EventArgs e)
         {
-            if (MessageBox.Show("您确认需要暂停MODBUS P2P功能么?", "Confirm Message", MessageBoxButtons.OKCancel) == DialogResult.OK)
+            if (MessageBox.Show(modbus_p2p_disable ? "您确认需要开启MODBUS P2P功能么?" : "您确认需要暂停MODBUS P2P功能么?", "Confirm Message", MessageBoxButtons.OKCancel) == DialogResult.OK)
             {
                 // The click toggles the state. The flag and the image change only when the device
                 // accepts the write.

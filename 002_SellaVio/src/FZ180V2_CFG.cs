@@ -223,12 +223,13 @@ namespace SellaVio
 
         /// <summary>
         /// This is the inverse of UintIPToStringIP. Fewer than four parts, or a part that is not a
-        /// number, throws, and the Write handler catches it. Parts after the fourth are ignored.
+        /// number from 0 to 255, throws, and the Write handler catches it. Parts after the fourth
+        /// are ignored.
         /// </summary>
         private uint StringIPToUintIP(string ipaddr)
         {
             string[] s = ipaddr.Split('.');
-            return Convert.ToUInt32(s[0]) * 256 * 256 * 256 + Convert.ToUInt32(s[1]) * 256 * 256 + Convert.ToUInt32(s[2]) * 256 + Convert.ToUInt32(s[3]);
+            return (uint)Convert.ToByte(s[0]) * 256 * 256 * 256 + (uint)Convert.ToByte(s[1]) * 256 * 256 + (uint)Convert.ToByte(s[2]) * 256 + Convert.ToByte(s[3]);
         }
         private int ReadBridge()
         {

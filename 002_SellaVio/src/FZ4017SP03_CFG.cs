@@ -157,7 +157,8 @@ namespace SellaVio
             }
 
             mbcom.FZ4017SP03WriteRange(f1.g_ID, range);
-            mbcom.FZ4017SP03WriteTotalizer(f1.g_ID, totalizer);
+            // The device holds the total in hundredths, as read_totalizer divides it.
+            mbcom.FZ4017SP03WriteTotalizer(f1.g_ID, totalizer * 100);
 
             stsStatus.Text = f1.bs.modbusStatus;
         }

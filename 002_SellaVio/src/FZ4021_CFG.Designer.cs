@@ -706,7 +706,7 @@ namespace SellaVio
             this.button_AOP2P_Write.TabIndex = 0;
             this.button_AOP2P_Write.Text = "修改";
             this.button_AOP2P_Write.UseVisualStyleBackColor = true;
-            this.button_AOP2P_Write.ClientSizeChanged += new System.EventHandler(this.button_AOP2P_Write_Click);
+            this.button_AOP2P_Write.Click += new System.EventHandler(this.button_AOP2P_Write_Click);
             // 
             // groupBox_AOCFG_Safty
             // 

@@ -63,11 +63,11 @@ namespace SellaVio
                 groupBox_SampleRate.Enabled = false;
 
             }
+            // Setting the index fires comboBox_AICFG_Cal_Ch_SelectedIndexChanged, which reads the
+            // range and alarm settings for CH1 before the two reads below read them again.
+            comboBox_AICFG_Ch.SelectedIndex = 0;
             ReadAIRangeCfg();
             ReadAIAlmCfg();
-            // Setting the index fires comboBox_AICFG_Cal_Ch_SelectedIndexChanged, which reads the
-            // range and alarm settings again for CH1.
-            comboBox_AICFG_Ch.SelectedIndex = 0;
             comboBox_AOCFG_CalCh.SelectedIndex = 0;
         }
 

@@ -143,7 +143,7 @@ namespace SellaVio
                 else if (__b <= 16000) comboBox_FZ4050V2_DIFT.SelectedIndex = 4;
                 else if (__b <= 20000) comboBox_FZ4050V2_DIFT.SelectedIndex = 5;
                 else if (__b <= 50000) comboBox_FZ4050V2_DIFT.SelectedIndex = 6;
-                else comboBox_FZ4050V2_DIFT.SelectedIndex = 5;
+                else comboBox_FZ4050V2_DIFT.SelectedIndex = 6;
             }
         }
 
@@ -360,7 +360,6 @@ namespace SellaVio
             this.button_exit.Text = "退出";
             this.button_exit.UseVisualStyleBackColor = false;
             this.button_exit.Click += new System.EventHandler(this.button_exit_Click);
-            this.button_exit.MouseCaptureChanged += new System.EventHandler(this.button_exit_Click);
             // 
             // groupBox2
             // 

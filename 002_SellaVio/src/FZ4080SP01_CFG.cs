@@ -97,7 +97,7 @@ namespace SellaVio
                 }
                 else
                 {
-                    comboBox_FZ4080_DIFT.SelectedIndex = 5;
+                    comboBox_FZ4080_DIFT.SelectedIndex = 6;
                 }
             }
         }

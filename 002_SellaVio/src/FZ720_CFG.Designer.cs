@@ -1432,7 +1432,7 @@ namespace SellaVio
                 {
                     this.groupBox_AC_TC.Enabled = false;
                 }
-                if ((this.f1.RTC_EN) && (this.f1.IR_EN))
+                if ((this.f1.RTC_EN) && (this.f1.IR_EN) && this.f1.CT_NUM != 0)
                 {
                     this.groupBox_AC_TC.Enabled = true;
                 }
@@ -1449,7 +1449,7 @@ namespace SellaVio
             {
                 int em = 0;
                 em = int.Parse(this.textBox90.Text);
-                if (em < 0 || em > 1000)
+                if (em < 0 || em > 999)
                 {
                     MessageBox.Show("空调类型编码范围0 -- 999", "方竹Welsalin", MessageBoxButtons.OK);
                     this.textBox90.Text = em.ToString();
@@ -1888,13 +1888,13 @@ namespace SellaVio
                     {
 
                         string filepath;
-                        filepath = this.textBox16.Text + "\\coding" + onevalue.ToString() + ".data";
+                        filepath = System.IO.Path.Combine(this.textBox16.Text, "coding" + onevalue.ToString() + ".data");
 
-                        System.IO.FileStream stream = System.IO.File.Open(filepath, System.IO.FileMode.OpenOrCreate);
+                        System.IO.FileStream stream = System.IO.File.Open(filepath, System.IO.FileMode.Create);
                         System.IO.BinaryWriter writer = new System.IO.BinaryWriter(stream);
 
                         writer.Write(value[0]);
-                        for (int j = 0; j < value[0]; j++)
+                        for (int j = 0; j < value[0] && j < 58; j++)
                         {
                             writer.Write(value[j + 1]);
                         }
@@ -2052,7 +2052,7 @@ namespace SellaVio
                     try
                     {
                         string filepath;
-                        filepath = this.textBox16.Text + "\\" + files.Name;
+                        filepath = System.IO.Path.Combine(this.textBox16.Text, files.Name);
                         stream = System.IO.File.Open(filepath, System.IO.FileMode.Open);
                     }
                     catch
@@ -2063,7 +2063,7 @@ namespace SellaVio
                     System.IO.BinaryReader reader = new System.IO.BinaryReader(stream);
 
                     value[0] = reader.ReadByte();
-                    for (int j = 0; j < value[0] && j < 59; j++)
+                    for (int j = 0; j < value[0] && j < 58; j++)
                         value[j + 1] = reader.ReadByte();
 
                     stream.Close();
@@ -2142,7 +2142,7 @@ namespace SellaVio
                 {
 
                     string filepath;
-                    filepath = this.textBox16.Text + "\\coding" + onevalue.ToString() + ".data";
+                    filepath = System.IO.Path.Combine(this.textBox16.Text, "coding" + onevalue.ToString() + ".data");
 
                     try
                     {
@@ -2161,8 +2161,9 @@ namespace SellaVio
 
                 System.IO.BinaryReader reader = new System.IO.BinaryReader(stream);
 
-                for (int i = 0; i < 59; i++)
-                    value[i] = reader.ReadByte();
+                value[0] = reader.ReadByte();
+                for (int i = 0; i < value[0] && i < 58; i++)
+                    value[i + 1] = reader.ReadByte();
 
                 stream.Close();
                 reader.Close();

@@ -48,9 +48,10 @@ namespace SellaVio
             if (f1.bs.ReadCTCode(f1.g_ID, ref u16_data))
             {
                 textBox42.Text = u16_data.ToString();
+                s_zero_conversion_data = u16_data;
+                MessageBox.Show("零点标定成功", "方竹Welsalin");
             }
-            s_zero_conversion_data = u16_data;
-            MessageBox.Show("零点标定成功", "方竹Welsalin");
+            f1.stsStatus.Text = f1.bs.modbusStatus;
         }
 
         private void button91_Click(object sender, EventArgs e)
@@ -60,10 +61,12 @@ namespace SellaVio
             double current_Max = 12.729844413012732;		//零点到满量程的电流差
             double current_Min = 13.437057991513438;          //满量程标定电流
 
-            if (f1.bs.ReadCTCode(f1.g_ID, ref u16_data))
+            if (!f1.bs.ReadCTCode(f1.g_ID, ref u16_data) || u16_data == s_zero_conversion_data)
             {
-                textBox42.Text = u16_data.ToString();
+                MessageBox.Show("满量程标定失败", "方竹Welsalin");
+                return;
             }
+            textBox42.Text = u16_data.ToString();
 
             double u16_CT_MAX = u16_data;
 

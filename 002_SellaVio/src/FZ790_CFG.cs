@@ -457,14 +457,14 @@ namespace SellaVio
                 return;
             }
 
-            // Only two bounds are enforced: min below 100 and max above 0.
-            if (tmin >= 100)
+            // min must lie in 0..99 and max in 1..100, or the count no longer fits the register.
+            if (tmin < 0 || tmin >= 100)
             {
                 MessageBox.Show("有效范围0-99%", f1.manufacturer_logo);
                 return;
             }
 
-            if (tmax <= 0)
+            if (tmax <= 0 || tmax > 100)
             {
                 MessageBox.Show("有效范围1-100%", f1.manufacturer_logo);
                 return;

@@ -329,9 +329,9 @@ namespace SellaVio
             // is sent.
             nominalCurr = Convert.ToInt32(textBox_dc_nominalCurr.Text);
             ct_range = Convert.ToInt32(textBox_hall_range.Text);
-            // The cast truncates, so 2.4996 becomes 2499. Convert throws FormatException on empty
-            // or non-numeric text, before any value is sent.
-            ct_span = (int)(Convert.ToDouble(textBox_hall_span.Text) * 1000);
+            // Rounded to thousandths, so 2.4996 becomes 2500. Convert throws FormatException on
+            // empty or non-numeric text, before any value is sent.
+            ct_span = (int)Math.Round(Convert.ToDouble(textBox_hall_span.Text) * 1000);
             dv_deadband = comboBox_dv_deadband.SelectedIndex;
             di_deadband = comboBox_di_deadband.SelectedIndex; 
                 

@@ -73,12 +73,12 @@ namespace SellaVio
                     Worksheet sheet1 = book.Worksheets[0];
                     int i;
                     int tag_Counts = 32;
-                    if (f1.g_CPU == 176 || f1.g_CPU == 460)
+                    if (f1.g_FWVer >= 7.1 && !(f1.g_CPU == 0x88 && f1.LORA_EN))
                     {
-                        if (f1.g_FWVer >= 7.11)
+                        if (f1.g_FWVer >= 7.33)
                             tag_Counts = 64;
                         else
-                            tag_Counts = 96;
+                            tag_Counts = (f1.g_FWVer >= 7.11 || f1.g_CPU == 0x88) ? 128 : 96;
                     }
                     for (i = 0; i < tag_Counts; i++)
                     {
@@ -103,6 +103,7 @@ namespace SellaVio
                         s_FZ150NewCfg_Tag[i].TagAddr = (int)sheet1.Range["G" + (i + 2)].NumberValue;
                         s_FZ150NewCfg_Tag[i].TagDatatype = (int)sheet1.Range["H" + (i + 2)].NumberValue;
                         s_FZ150NewCfg_Tag[i].ChangeUpdate = sheet1.Range["I" + (i + 2)].BooleanValue;
+                        s_FZ150NewCfg_Tag[i].DataType = (int)sheet1.Range["J" + (i + 2)].NumberValue;
                     }
                 }
                 catch { }
@@ -144,12 +145,12 @@ namespace SellaVio
                         newsubnode.SetAttribute("PollInterval", s_FZ150NewCfg_Com.PollInterval.ToString());
                         int i;
                         int tag_Counts = 32;
-                        if (f1.g_CPU == 176 || f1.g_CPU == 460)
+                        if (f1.g_FWVer >= 7.1 && !(f1.g_CPU == 0x88 && f1.LORA_EN))
                         {
-                            if (f1.g_FWVer >= 7.11)
+                            if (f1.g_FWVer >= 7.33)
                                 tag_Counts = 64;
                             else
-                                tag_Counts = 96;
+                                tag_Counts = (f1.g_FWVer >= 7.11 || f1.g_CPU == 0x88) ? 128 : 96;
                         }
                         for (i = 0; i < tag_Counts; i++)
                         {
@@ -193,12 +194,12 @@ namespace SellaVio
         {
             int i;
             int tag_Counts = 32;
-            if (f1.g_CPU == 176 || f1.g_CPU == 460)
+            if (f1.g_FWVer >= 7.1 && !(f1.g_CPU == 0x88 && f1.LORA_EN))
             {
-                if (f1.g_FWVer >= 7.11)
+                if (f1.g_FWVer >= 7.33)
                     tag_Counts = 64;
                 else
-                    tag_Counts = 96;
+                    tag_Counts = (f1.g_FWVer >= 7.11 || f1.g_CPU == 0x88) ? 128 : 96;
             }
             Workbook book = new Workbook();
             book.LoadFromFile(execlFileName);
@@ -219,6 +220,7 @@ namespace SellaVio
             sheet.Range["H1"].Text = "功能项数据类型";
             sheet.Range["H1"].ColumnWidth = 13;
             sheet.Range["I1"].Text = "变化上传";
+            sheet.Range["J1"].Text = "数据类型";
             for (i = 0; i < tag_Counts; i++)
             {
                 sheet.Range["A" + (i + 2)].NumberValue = i + 1;
@@ -245,11 +247,13 @@ namespace SellaVio
                 sheet.Range["G" + (i + 2)].NumberValue = s_FZ150NewCfg_Tag[i].TagAddr;
                 sheet.Range["H" + (i + 2)].NumberValue = s_FZ150NewCfg_Tag[i].TagDatatype;
                 sheet.Range["I" + (i + 2)].BooleanValue = s_FZ150NewCfg_Tag[i].ChangeUpdate;
+                sheet.Range["J" + (i + 2)].NumberValue = s_FZ150NewCfg_Tag[i].DataType;
             }
 
             Worksheet sheet2 = book.Worksheets[2];
             Worksheet sheetTemp = book.Worksheets.Add("Copy");
             sheetTemp.CopyFrom(sheet2);
+            sheetTemp.Clear();
             range = sheetTemp.Range["A1:H5"];
             range.ColumnWidth = 12;
             range.Style.HorizontalAlignment = HorizontalAlignType.Center;
@@ -300,7 +304,7 @@ namespace SellaVio
             sheetTemp.Range["H1"].ColumnWidth = 13;
             sheetTemp.Range["H2:H5"].Merge();
             sheetTemp.Range["H2"].NumberValue = s_FZ150NewCfg_Com.comovertimer;
-            book.SaveToFile(execlFileName, FileFormat.Version97to2003);
+            book.SaveToFile(execlFileName, FileFormat.Version2013);
             return 0;
         }
         int Restore_FZ150NewCfg()
@@ -429,12 +433,12 @@ namespace SellaVio
                 return -1;
             int i;
             int tag_Counts = 32;
-            if (f1.g_CPU == 176 || f1.g_CPU == 460)
+            if (f1.g_FWVer >= 7.1 && !(f1.g_CPU == 0x88 && f1.LORA_EN))
             {
-                if (f1.g_FWVer >= 7.11)
+                if (f1.g_FWVer >= 7.33)
                     tag_Counts = 64;
                 else
-                    tag_Counts = 96;
+                    tag_Counts = (f1.g_FWVer >= 7.11 || f1.g_CPU == 0x88) ? 128 : 96;
             }
             for (i = 0; i < tag_Counts; i++)
             {

@@ -632,6 +632,7 @@ namespace SellaVio
                         }
                         s_SysCfg.Port = (ushort)sheet.Range["D11"].NumberValue;
                     }
+                    s_SysCfg.SPVer = ushort.Parse(sheet.Range["D3"].NumberText, System.Globalization.NumberStyles.HexNumber);
 
 
                 }

@@ -55,7 +55,7 @@ namespace SellaVio
                             MessageBox.Show("文件错误或已损坏--Can not find the node <RS1Cfg>", "Demo Tech");
                             return -1;
                         }
-                        s_FZ150Cfg.RS1_Baudrate = UInt16.Parse(node1.Attributes["Baudrate"].Value);
+                        s_FZ150Cfg.RS1_Baudrate = UInt32.Parse(node1.Attributes["Baudrate"].Value);
                         s_FZ150Cfg.RS1_Parity = node1.Attributes["Parity"].Value;
                         s_FZ150Cfg.RS1_Stopbits = UInt16.Parse(node1.Attributes["Stopbits"].Value);
                     }
@@ -68,7 +68,7 @@ namespace SellaVio
                             MessageBox.Show("文件错误或已损坏--Can not find the node <RS2Cfg>", "Demo Tech");
                             return -1;
                         }
-                        s_FZ150Cfg.RS2_Baudrate = UInt16.Parse(node1.Attributes["Baudrate"].Value);
+                        s_FZ150Cfg.RS2_Baudrate = UInt32.Parse(node1.Attributes["Baudrate"].Value);
                         s_FZ150Cfg.RS2_Parity = node1.Attributes["Parity"].Value;
                         s_FZ150Cfg.RS2_Stopbits = UInt16.Parse(node1.Attributes["Stopbits"].Value);
                     }
@@ -602,19 +602,19 @@ namespace SellaVio
 
             Int32 i, j;
             Int32 tag_num = 32;
-            // The tag count depends on CPU and firmware. CPU 176 or 460 gives 64 tags from
-            // firmware 7.11 on and 96 below it; every other CPU gives 32. ReadIOProtocol_FZ150New
-            // and GetIOCfg_FZ150New repeat this rule. All three must stay identical, or slots read
+            // The tag count follows the FZ150 screen: 32 below firmware 7.1 or on CPU 0x88 with LoRa,
+            // 64 from 7.33 on, else 128 from 7.11 (from 7.1 on CPU 0x88) and 96 below. The other
+            // FZ150New methods repeat this rule. All must stay identical, or slots read
             // from the device will not line up with slots filled from the file or spreadsheet.
-            if (f1.g_CPU == 176 || f1.g_CPU == 460)
+            if (f1.g_FWVer >= 7.1 && !(f1.g_CPU == 0x88 && f1.LORA_EN))
             {
-                if (f1.g_FWVer >= 7.11)
+                if (f1.g_FWVer >= 7.33)
                 {
                     tag_num = 64;
                 }
                 else
                 {
-                    tag_num = 96;
+                    tag_num = (f1.g_FWVer >= 7.11 || f1.g_CPU == 0x88) ? 128 : 96;
                 }
             }
             // Tags come from the device in blocks of 16, so tag_num / 16 requests are made and
@@ -685,15 +685,15 @@ namespace SellaVio
                 }
                 int j;
                 int tag_num = 32;
-                if (f1.g_CPU == 176 || f1.g_CPU == 460)
+                if (f1.g_FWVer >= 7.1 && !(f1.g_CPU == 0x88 && f1.LORA_EN))
                 {
-                    if (f1.g_FWVer >= 7.11)
+                    if (f1.g_FWVer >= 7.33)
                     {
                         tag_num = 64;
                     }
                     else
                     {
-                        tag_num = 96;
+                        tag_num = (f1.g_FWVer >= 7.11 || f1.g_CPU == 0x88) ? 128 : 96;
                     }
                 }
                 // Column E of the first worksheet holds each tag's port, with tag j in row j + 2;
@@ -787,15 +787,15 @@ namespace SellaVio
                     }
                     Int32 j;
                     Int32 tag_num = 32;
-                    if (f1.g_CPU == 176 || f1.g_CPU == 460)
+                    if (f1.g_FWVer >= 7.1 && !(f1.g_CPU == 0x88 && f1.LORA_EN))
                     {
-                        if (f1.g_FWVer >= 7.11)
+                        if (f1.g_FWVer >= 7.33)
                         {
                             tag_num = 64;
                         }
                         else
                         {
-                            tag_num = 96;
+                            tag_num = (f1.g_FWVer >= 7.11 || f1.g_CPU == 0x88) ? 128 : 96;
                         }
                     }
                     foreach (XmlElement element in nodelist)

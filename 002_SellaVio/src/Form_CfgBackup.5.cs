@@ -4,7 +4,6 @@ using System.IO.Ports;
 using System.Net.Sockets;
 using System.IO;
 
-using GlobalCom;
 
 namespace SellaVio
 {
@@ -412,7 +411,7 @@ namespace SellaVio
                         ws.Range["K" + (i + 2)].NumberValue = s_FBox150NewCfg_Tag[i].TagAddr;
                         // Columns that the protocol does not use are blanked. This stops values
                         // left in the loaded file from another protocol remaining in the row.
-                        ws.Range["L" + (i + 2)].Text = "";
+                        ws.Range["L" + (i + 2)].NumberValue = s_FBox150NewCfg_Tag[i].TagDataType;
                         ws.Range["M" + (i + 2)].Text = "";
                         ws.Range["N" + (i + 2)].Text = "";
                         ws.Range["O" + (i + 2)].Text = "";

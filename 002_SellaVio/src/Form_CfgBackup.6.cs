@@ -5,8 +5,6 @@ using System.Timers;
 using System.Windows.Forms;
 
 using Spire.Xls;
-using uPLibrary.Networking.M2Mqtt.Messages;
-using uPLibrary.Networking.M2Mqtt;
 using Newtonsoft.Json; // Newtonsoft.Json.nuget
 using Spire.Xls.Core;
 
@@ -642,7 +640,9 @@ namespace SellaVio
                                     return;
                                 }
                                 progressBar_ReadCfg.Value = progressBar_ReadCfg.Value + 1;
-                                Backup_FZ150Cfg(dialog.FileName);
+                                // The XML-era I/O stages (old FZ150, FZ4050SP04, FZ4080) go to an XML file beside the workbook.
+                                Backup_SysCfg(dialog.FileName + ".xml");
+                                Backup_FZ150Cfg(dialog.FileName + ".xml");
                             }
                             break;
                         case Form_Main.eFZBoardType.FBox150:
@@ -692,7 +692,8 @@ namespace SellaVio
                                     return;
                                 }
                                 progressBar_ReadCfg.Value = progressBar_ReadCfg.Value + 1;
-                                Backup_FZ4050SP04Cfg(dialog.FileName);
+                                Backup_SysCfg(dialog.FileName + ".xml");
+                                Backup_FZ4050SP04Cfg(dialog.FileName + ".xml");
                             }
                             break;
                         case Form_Main.eFZBoardType.FZ4080:
@@ -703,7 +704,8 @@ namespace SellaVio
                                     return;
                                 }
                                 progressBar_ReadCfg.Value = progressBar_ReadCfg.Value + 1;
-                                Backup_FZ4080Cfg(dialog.FileName);
+                                Backup_SysCfg(dialog.FileName + ".xml");
+                                Backup_FZ4080Cfg(dialog.FileName + ".xml");
                             }
                             break;
                         default:

@@ -383,7 +383,8 @@ namespace SellaVio
                             }
                             else
                             {
-                                if (this.GetIOCfg_FZ150(openFileDialog.FileName) < 0)
+                                // The XML-era I/O stages are read from the XML file beside the workbook; without it, nothing is written.
+                                if (!System.IO.File.Exists(openFileDialog.FileName + ".xml") || this.GetIOCfg_FZ150(openFileDialog.FileName + ".xml") < 0)
                                 {
                                     MessageBox.Show("参数读取失败!", "soldaTix");
                                     return;
@@ -422,7 +423,7 @@ namespace SellaVio
                             // module. Only SPVer 4 has an I/O stage.
                             if (this.s_SysCfg.SPVer == 4)
                             {
-                                if (this.GetIOCfg_FZ4050SP04(openFileDialog.FileName) < 0)
+                                if (!System.IO.File.Exists(openFileDialog.FileName + ".xml") || this.GetIOCfg_FZ4050SP04(openFileDialog.FileName + ".xml") < 0)
                                 {
                                     MessageBox.Show("参数读取失败!", "soldaTix");
                                     return;
@@ -437,7 +438,7 @@ namespace SellaVio
                             }
                             break;
                         case Form_Main.eFZBoardType.FZ4080:
-                            if (this.GetIOCfg_FZ4080(openFileDialog.FileName) < 0)
+                            if (!System.IO.File.Exists(openFileDialog.FileName + ".xml") || this.GetIOCfg_FZ4080(openFileDialog.FileName + ".xml") < 0)
                             {
                                 MessageBox.Show("参数读取失败!", "soldaTix");
                                 return;

@@ -6,6 +6,7 @@ namespace SellaVio
         /// 必需的设计器变量。
         /// </summary>
         private System.ComponentModel.IContainer components = null;
+#if false // Form_CfgBackup.7.cs holds the Dispose and InitializeComponent in use (the 导出/导入 layout with the visible progress bar).
 
         /// <summary>
         /// 清理所有正在使用的资源。
@@ -117,6 +118,7 @@ namespace SellaVio
         }
 
         #endregion
+#endif
 
         private System.Windows.Forms.Button button_CfgBackup;
         private System.Windows.Forms.Button button_CfgRecovery;

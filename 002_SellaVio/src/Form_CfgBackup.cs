@@ -158,9 +158,9 @@ namespace SellaVio
         设备TXT文件，程序中必须含有以下节点，这个节点的顺序和层级呈树形结构（本条件解析不影响其他节点或文本的扩展），并且以下节点的文本信息不能确定时以空格来占位。
 <?xml version="1.0" standalone="yes"?>
 <Config>
-<FZ4050Cfg>
+<FZ4050SP04Cfg>
 <DCntCfg Enable="1" Speed="1000"/>
-</FZ4050Cfg>
+</FZ4050SP04Cfg>
 </Config>
          */
         private int GetIOCfg_FZ4050SP04(string xmlFileName)
@@ -184,10 +184,10 @@ namespace SellaVio
                         MessageBox.Show("文件错误或已损坏--Can not find <Config>", "方竹Welsalin");
                         return -1;
                     }
-                    nodeElement = xmlDoc.DocumentElement.SelectSingleNode("FZ4050Cfg");
+                    nodeElement = xmlDoc.DocumentElement.SelectSingleNode("FZ4050SP04Cfg");
                     if (nodeElement == null)
                     {
-                        MessageBox.Show("文件错误或已损坏--Can not find the node <FZ4050Cfg>", "方竹Welsalin");
+                        MessageBox.Show("文件错误或已损坏--Can not find the node <FZ4050SP04Cfg>", "方竹Welsalin");
                         return -1;
                     }
                     //读取节点DCntCfg

@@ -27,8 +27,8 @@ namespace SellaVio
             NB_COMMODE_NUM = 10,
         };
         /// <summary>
-        /// Static, so the value is shared by every Form_IOT. Only a successful read_MqttMode sets
-        /// it, and writing a new mode does not change it.
+        /// Static, so the value is shared by every Form_IOT. A successful read_MqttMode or mode
+        /// write sets it.
         /// </summary>
         static int commode;
  
@@ -331,9 +331,13 @@ namespace SellaVio
         {
             
             int iSelect= comboBox_IOTType.SelectedIndex;
-            // The result is not checked. The status strip shows the outcome of the last Modbus
-            // exchange, which is the enable write on firmware 7.4 or later.
-            mbcom.NB_WriteMqttMode(f1.g_ID, iSelect);
+            // A mode the device accepted is the one the platform button opens. The status strip
+            // shows the outcome of the last Modbus exchange, which is the enable write on
+            // firmware 7.4 or later.
+            if (mbcom.NB_WriteMqttMode(f1.g_ID, iSelect))
+            {
+                commode = iSelect;
+            }
             if (f1.g_FWVer >= 7.4)
             {
                 mbcom.NB_WriteDtEnable(f1.g_ID, comboBox_IOTEnable.Checked);
@@ -347,7 +351,8 @@ namespace SellaVio
         }
 
         /// <summary>
-        /// Picks the dialog from the last mode read from the device, not from the list selection.
+        /// Picks the dialog from the last mode read from or written to the device, not from the
+        /// list selection.
         /// The mode list (UDP) can enable the button with no dialog to open.
         /// </summary>
         private void button_AliMqttCfg_Click(object sender, EventArgs e)

@@ -353,7 +353,8 @@ namespace SellaVio
                         // on the next row if the read leaves it unchanged.
                         sn = "";
                         // 读终端的状态包括名称和在线情况
-                        mbcom.ReadRFSlaveInfo(f1.g_ID, i, ref assoc_status, ref oline_status, ref route_by, ref mac, ref sn, ref board_type, ref protocol_type, ref batteryStatus, ref rssi, ref power_type, ref batteryPower, ref txcounter);
+                        if (!mbcom.ReadRFSlaveInfo(f1.g_ID, i, ref assoc_status, ref oline_status, ref route_by, ref mac, ref sn, ref board_type, ref protocol_type, ref batteryStatus, ref rssi, ref power_type, ref batteryPower, ref txcounter))
+                            continue;
                         // Slots flagged in the map but reported as not associated are neither
                         // listed nor counted.
                         if (assoc_status == false)
@@ -468,7 +469,8 @@ namespace SellaVio
                     if (plug_status[i])
                     {
                         // 读终端的状态包括名称和在线情况
-                        mbcom.ReadRFSlaveInfo(f1.g_ID, i, ref assoc_status, ref oline_status, ref route_by, ref mac, ref sn, ref board_type, ref protocol_type, ref batteryStatus, ref rssi, ref power_type, ref batteryPower, ref txcounter);
+                        if (!mbcom.ReadRFSlaveInfo(f1.g_ID, i, ref assoc_status, ref oline_status, ref route_by, ref mac, ref sn, ref board_type, ref protocol_type, ref batteryStatus, ref rssi, ref power_type, ref batteryPower, ref txcounter))
+                            continue;
                         rssi_dbm = ((int)rssi) - 128;
                         if (assoc_status == false)
                             continue;

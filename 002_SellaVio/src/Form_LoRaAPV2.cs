@@ -123,7 +123,7 @@ namespace SellaVio
             Boolean isDisabled = false;
             int cid = 0, gid = 0, channel = 0, sf = 7, bw = 125;
 
-            int channelMax = 5;
+            int channelMax = 7;
             if (f1.g_FWVer >= 7.210f)
             {
                 channelMax = 25;
@@ -286,8 +286,9 @@ namespace SellaVio
                     }
                     if (isNet == true)
                     {
-                        mbcom.ReadRFAPSlv(f1.g_ID, j * 8, 8, ref moduleType,
-                            ref hostID, ref strver, ref devicetype, ref powerlevel, ref retryTimes, ref hostModbusID);
+                        if (!mbcom.ReadRFAPSlv(f1.g_ID, j * 8, 8, ref moduleType,
+                            ref hostID, ref strver, ref devicetype, ref powerlevel, ref retryTimes, ref hostModbusID))
+                            continue;
                         for (int k = 0; k < 8; k++)
                         {
                             // moduleType 0 marks an empty slot and is skipped. A value of 2 means

@@ -232,7 +232,7 @@ namespace SellaVio
                     }
                 }
             }
-            f1.stsStatus.Text = f1.bs.modbusStatus;
+            stsStatus.Text = f1.bs.modbusStatus;
 
         }
         /// <summary>

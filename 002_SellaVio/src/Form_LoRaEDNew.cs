@@ -134,7 +134,7 @@ namespace SellaVio
 
 
             //读取无线参数
-            if (!mbcom.ReadRFPara(f1.g_ID, out bRFDisable, out nGroupID, out nCardID, out nCannelNum, out sf, out bw ))
+            if (!mbcom.ReadRFPara(f1.g_ID, ref bRFDisable, ref nGroupID, ref nCardID, ref nCannelNum, ref sf, ref bw ))
             {
                 // On a failed read, the remaining controls keep their previous values and the
                 // status line shows the bus message.
@@ -196,7 +196,7 @@ namespace SellaVio
             //读取中继参数
             if (f1.g_FWVer >= (float)7.14)
             {
-                if (!mbcom.ReadRFRouteType(f1.g_ID, out nRouteType))
+                if (!mbcom.ReadRFRouteType(f1.g_ID, ref nRouteType))
                 {
                     stsStatus.Text = f1.bs.modbusStatus;
                     return;
@@ -351,7 +351,7 @@ namespace SellaVio
         static bool isAssoc = new bool();
         private void read_asso_status()
         {
-            if (mbcom.ReadRFAssoc(f1.g_ID, out isAssoc))
+            if (mbcom.ReadRFAssoc(f1.g_ID, ref isAssoc))
             {
                 if (isAssoc)
                 {
@@ -417,7 +417,7 @@ namespace SellaVio
         private void read_sendcnt()
         {
             uint cnt = 0;
-            if (mbcom.RF_ReadSendCnt(f1.g_ID, out cnt))
+            if (mbcom.RF_ReadSendCnt(f1.g_ID, ref cnt))
             {
                 textBox_sedcnt.Text = cnt.ToString();
             }
@@ -430,7 +430,7 @@ namespace SellaVio
             string strNetName = "              ";
             int nRSSI = 0;
 
-            if (mbcom.ReadRFEDStatus(f1.g_ID, out bStatus, out strNetName, out nRSSI))
+            if (mbcom.ReadRFEDStatus(f1.g_ID, ref bStatus, ref strNetName, ref nRSSI))
             {
                 if (bStatus)
                 {

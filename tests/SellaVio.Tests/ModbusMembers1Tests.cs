@@ -17,7 +17,9 @@ namespace SellaVio.Tests
                 Ui.Run(() =>
                 {
                     Form_Main main = Ui.Connect(device, slave);
-                    Ui.Open(main, form, f => act(device, main, f));
+                    bool shown = false;
+                    Ui.Open(main, form, f => { shown = true; act(device, main, f); });
+                    Assert.True(shown, form + " did not open: " + string.Join(" ", Ui.Messages));
                 });
             }
         }

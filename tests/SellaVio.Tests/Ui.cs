@@ -43,7 +43,7 @@ namespace SellaVio.Tests
             if (!t.Join(120000))
             {
                 t.Abort();
-                throw new TimeoutException("UI test did not finish");
+                throw new TimeoutException("UI test did not finish: " + string.Join(" | ", Messages) + " | " + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name)));
             }
             if (error != null)
             {

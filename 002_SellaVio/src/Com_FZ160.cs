@@ -1,0 +1,99 @@
+using System;
+
+namespace SellaVio
+{
+    /// <summary>
+    /// FZ160 meter interface: COM1 settings, the clear-all command and eight meter blocks. It
+    /// follows the Com_FZ163 layout, with the CT ratio as a sixth register of each meter block.
+    /// </summary>
+    public class Com_FZ160
+    {
+        private const UInt16 REGISTER_ADDRESS_RS1_BAUDRATE = 100;
+        private const UInt16 REGISTER_ADDRESS_RS1_PARITY = 101;
+        private const UInt16 REGISTER_ADDRESS_RS1_STOPBITS = 102;
+        private const UInt16 REGISTER_ADDRESS_P645_DEFAULT = 199;
+        private const UInt16 REGISTER_ADDRESS_P645_EN = 201;
+        private const UInt16 REGISTER_ADDRESS_P645_TYPE = 202;
+        private const UInt16 REGISTER_ADDRESS_P645_ADDRESS = 203;
+        private const UInt16 REGISTER_ADDRESS_P645_ADDRESS_M = 204;
+        private const UInt16 REGISTER_ADDRESS_P645_ADDRESS_L = 205;
+        private const UInt16 REGISTER_ADDRESS_P645_CT = 206;           // register assumed: no map in the sources
+        private const UInt16 P645_BLOCK_SIZE = 6;                      // register assumed: no map in the sources
+
+        private modbus bs;
+
+        public Com_FZ160(modbus __bs__)
+        {
+            bs = __bs__;
+        }
+
+        //读取1-8表计参数
+        public bool ReadFZ160MeterInfo(byte Slave_Address, int meter_index, ref bool enable, ref byte type, ref UInt64 addr, ref UInt16 ct)
+        {
+            // meter_index is zero-based: meter 0 uses 201..206, meter 1 uses 207..212.
+            UInt16[] data = new UInt16[P645_BLOCK_SIZE];
+
+            if (!bs.Read_Holding_Registers(Slave_Address, (UInt16)(REGISTER_ADDRESS_P645_EN + meter_index * P645_BLOCK_SIZE), P645_BLOCK_SIZE, ref data))
+            {
+                return false;
+            }
+
+            enable = (data[0] == 1);
+            type = (byte)data[1];
+            // 48-bit address, high register first.
+            addr = ((UInt64)data[2] << 32) | ((UInt64)data[3] << 16) | data[4];
+            ct = data[5];
+            return true;
+        }
+
+        //设置表的参数
+        public bool WriteFZ160MeterInfo(byte Slave_Address, int meter_index, bool enable, byte type, UInt64 addr, UInt16 ct)
+        {
+            UInt16[] data = new UInt16[P645_BLOCK_SIZE];
+
+            data[0] = (UInt16)(enable ? 1 : 0);
+            data[1] = type;
+            data[2] = (UInt16)((addr >> 32) & 0xffff);
+            data[3] = (UInt16)((addr >> 16) & 0xffff);
+            data[4] = (UInt16)(addr & 0xffff);
+            data[5] = ct;
+
+            return bs.Preset_Multiple_Registers(Slave_Address, (UInt16)(REGISTER_ADDRESS_P645_EN + meter_index * P645_BLOCK_SIZE), P645_BLOCK_SIZE, data);
+        }
+
+        //读取当前com1 usart配置参数
+        public bool ReadFZ160Com1Cfg(byte Slave_Address, ref byte BaudrateIndex, ref byte Parity, ref byte StopBits)
+        {
+            UInt16[] data = new UInt16[3];
+
+            if (!bs.Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_RS1_BAUDRATE, 3, ref data))
+            {
+                return false;
+            }
+            BaudrateIndex = (byte)data[0];
+            Parity = (byte)data[1];
+            StopBits = (byte)data[2];
+            return true;
+        }
+
+        //设置com1 usart配置参数
+        public bool WriteFZ160Com1Cfg(byte Slave_Address, byte BaudrateIndex, byte Parity, byte StopBits)
+        {
+            UInt16[] data = new UInt16[3];
+
+            data[0] = BaudrateIndex;
+            data[1] = Parity;
+            data[2] = StopBits;
+            return bs.Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_RS1_BAUDRATE, 3, data);
+        }
+
+        //清除所有电表项
+        public bool WriteFZ160Defaultg(byte Slave_Address)
+        {
+            UInt16[] data = new UInt16[1];
+
+            data[0] = 1;
+            return bs.Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_P645_DEFAULT, 1, data);
+        }
+    }
+}

@@ -1,0 +1,184 @@
+using System;
+
+namespace SellaVio
+{
+    /// <summary>
+    /// FZ607 environment monitoring terminal. Calibration, alarm, delta and upload registers follow
+    /// Com_FZ600NEW; alarm limits and deltas are signed tenths on the device and units here.
+    /// </summary>
+    public class Com_FZ607
+    {
+        private const UInt16 REGISTER_ADDRESS_H_ALM_H = 0x232A;
+        private const UInt16 REGISTER_ADDRESS_H_ALM_L = 0x232B;
+        private const UInt16 REGISTER_ADDRESS_T_ALM_H = 0x232C;
+        private const UInt16 REGISTER_ADDRESS_T_ALM_L = 0x232D;
+        private const UInt16 REGISTER_ADDRESS_HTALM_BUZZER_EN = 0x232E;
+        private const UInt16 REGISTER_ADDRESS_H_ALM_DELTA = 0x2332;
+        private const UInt16 REGISTER_ADDRESS_T_ALM_DELTA = 0x2333;
+        private const UInt16 REGISTER_ADDRESS_HT_H_A = 0x233C;
+        private const UInt16 REGISTER_ADDRESS_HT_H_B = 0x233E;
+        private const UInt16 REGISTER_ADDRESS_HT_T_A = 0x2340;
+        private const UInt16 REGISTER_ADDRESS_HT_T_B = 0x2342;
+        private const UInt16 REGISTER_ADDRESS_PM_TYPE = 0x234C;        // register assumed: no map in the sources
+        private const UInt16 REGISTER_ADDRESS_PM_POLLINTERVAL = 0x234D; // register assumed: no map in the sources
+        private const UInt16 REGISTER_ADDRESS_NB_UPDATET = 0x04B1;
+        private const UInt16 REGISTER_ADDRESS_ED_UPDATET = 0x0641;
+
+        private modbus bs;
+
+        public Com_FZ607(modbus __bs__)
+        {
+            bs = __bs__;
+        }
+
+        //读校准系数 y = a*x + b
+        public bool FZ607_Readab(byte Slave_Address, modbus.eHTType type, ref float a, ref float b)
+        {
+            UInt16[] temp = new UInt16[4];
+
+            if (!bs.Read_Holding_Registers(Slave_Address, (UInt16)(REGISTER_ADDRESS_HT_H_A + (int)type * 4), 4, ref temp))
+            {
+                return false;
+            }
+            // Each float is two registers, high word and high byte first.
+            byte[] byte_a_b = new byte[8];
+            byte_a_b[3] = (byte)(temp[0] >> 8);
+            byte_a_b[2] = (byte)(temp[0] & 0x00FF);
+            byte_a_b[1] = (byte)(temp[1] >> 8);
+            byte_a_b[0] = (byte)(temp[1] & 0x00FF);
+            byte_a_b[7] = (byte)(temp[2] >> 8);
+            byte_a_b[6] = (byte)(temp[2] & 0x00FF);
+            byte_a_b[5] = (byte)(temp[3] >> 8);
+            byte_a_b[4] = (byte)(temp[3] & 0x00FF);
+            a = BitConverter.ToSingle(byte_a_b, 0);
+            b = BitConverter.ToSingle(byte_a_b, 4);
+            return true;
+        }
+
+        //写校准系数
+        public bool FZ607_Writeab(byte Slave_Address, modbus.eHTType type, float a, float b)
+        {
+            UInt16[] temp = new UInt16[4];
+            byte[] byte_a = BitConverter.GetBytes(a);
+            byte[] byte_b = BitConverter.GetBytes(b);
+
+            temp[0] = (UInt16)(byte_a[3] * 256 + byte_a[2]);
+            temp[1] = (UInt16)(byte_a[1] * 256 + byte_a[0]);
+            temp[2] = (UInt16)(byte_b[3] * 256 + byte_b[2]);
+            temp[3] = (UInt16)(byte_b[1] * 256 + byte_b[0]);
+            return bs.Preset_Multiple_Registers(Slave_Address, (UInt16)(REGISTER_ADDRESS_HT_H_A + (int)type * 4), 4, temp);
+        }
+
+        //读温湿度报警参数: 上下限, 湿度变化量(%RH), 温度变化量(℃), 蜂鸣器
+        public bool FZ607_ReadHTAlmCfg(byte Slave_Address, ref double h_h, ref double h_l, ref double t_h, ref double t_l,
+            ref double delta_h, ref double delta_t, ref bool buffer_en)
+        {
+            UInt16[] temp = new UInt16[5];
+
+            if (!bs.Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_H_ALM_H, 5, ref temp))
+            {
+                return false;
+            }
+            h_h = (Int16)temp[0] / 10.0;
+            h_l = (Int16)temp[1] / 10.0;
+            t_h = (Int16)temp[2] / 10.0;
+            t_l = (Int16)temp[3] / 10.0;
+            buffer_en = (temp[4] == 1);
+
+            if (!bs.Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_H_ALM_DELTA, 2, ref temp))
+            {
+                return false;
+            }
+            delta_h = temp[0] / 10.0;
+            delta_t = temp[1] / 10.0;
+            return true;
+        }
+
+        //写温湿度报警参数
+        public bool FZ607_WriteHTAlmCfg(byte Slave_Address, double h_h, double h_l, double t_h, double t_l,
+            double delta_h, double delta_t, bool buffer_en)
+        {
+            UInt16[] temp = new UInt16[5];
+
+            temp[0] = (UInt16)(int)(h_h * 10);
+            temp[1] = (UInt16)(int)(h_l * 10);
+            temp[2] = (UInt16)(int)(t_h * 10);
+            temp[3] = (UInt16)(int)(t_l * 10);
+            temp[4] = (UInt16)(buffer_en ? 1 : 0);
+            if (!bs.Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_H_ALM_H, 5, temp))
+            {
+                return false;
+            }
+            temp[0] = (UInt16)(delta_h * 10);
+            temp[1] = (UInt16)(delta_t * 10);
+            return bs.Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_H_ALM_DELTA, 2, temp);
+        }
+
+        //PM传感器类型及轮询间隔(秒)
+        public bool FZ607_ReadPMCfg(byte Slave_Address, ref int type, ref int pollinterval)
+        {
+            UInt16[] temp = new UInt16[2];
+
+            if (!bs.Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_PM_TYPE, 2, ref temp))
+            {
+                return false;
+            }
+            type = temp[0];
+            pollinterval = temp[1];
+            return true;
+        }
+
+        public bool FZ607_WritePMCfg(byte Slave_Address, int type, int pollinterval)
+        {
+            UInt16[] temp = new UInt16[2];
+
+            temp[0] = (UInt16)type;
+            temp[1] = (UInt16)pollinterval;
+            return bs.Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_PM_TYPE, 2, temp);
+        }
+
+        //LoRa: 上传间隔(分钟, 寄存器为秒)
+        public bool FZ607_ReadUpdateCfg1(byte Slave_Address, ref int update_t)
+        {
+            UInt16[] temp = new UInt16[1];
+
+            if (!bs.Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_ED_UPDATET, 1, ref temp))
+            {
+                return false;
+            }
+            // 1..59 s report as 1 minute, as in Com_FZ600NEW.
+            if (temp[0] > 0 && temp[0] < 60) update_t = 1;
+            else update_t = temp[0] / 60;
+            return true;
+        }
+
+        public bool FZ607_WriteUpdateCfg1(byte Slave_Address, int update_t)
+        {
+            UInt16[] temp = new UInt16[1];
+
+            temp[0] = (UInt16)(update_t * 60);
+            return bs.Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_ED_UPDATET, 1, temp);
+        }
+
+        //4G: 上传间隔(原值, 秒)
+        public bool FZ607_ReadUpdateCfg(byte Slave_Address, ref int update_t)
+        {
+            UInt16[] temp = new UInt16[1];
+
+            if (!bs.Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_NB_UPDATET, 1, ref temp))
+            {
+                return false;
+            }
+            update_t = temp[0];
+            return true;
+        }
+
+        public bool FZ607_WriteUpdateCfg(byte Slave_Address, int update_t)
+        {
+            UInt16[] temp = new UInt16[1];
+
+            temp[0] = (UInt16)update_t;
+            return bs.Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_NB_UPDATET, 1, temp);
+        }
+    }
+}
