@@ -276,7 +276,7 @@ namespace SellaVio
             // 
             // button_MqttCfg_Read
             // 
-            this.button_MqttCfg_Read.Location = new System.Drawing.Point(392, 20);
+            this.button_MqttCfg_Read.Location = new System.Drawing.Point(392, 100);
             this.button_MqttCfg_Read.Name = "button_MqttCfg_Read";
             this.button_MqttCfg_Read.Size = new System.Drawing.Size(75, 23);
             this.button_MqttCfg_Read.TabIndex = 24;
@@ -286,7 +286,7 @@ namespace SellaVio
             // 
             // button_MqttCfg_Write
             // 
-            this.button_MqttCfg_Write.Location = new System.Drawing.Point(392, 100);
+            this.button_MqttCfg_Write.Location = new System.Drawing.Point(392, 127);
             this.button_MqttCfg_Write.Name = "button_MqttCfg_Write";
             this.button_MqttCfg_Write.Size = new System.Drawing.Size(75, 23);
             this.button_MqttCfg_Write.TabIndex = 25;

@@ -4,6 +4,8 @@ using System.Windows.Forms;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Configuration;
+using System.Reflection;
 
 namespace SellaVio
 {
@@ -109,8 +111,12 @@ namespace SellaVio
             //1.创建广播客户端
             Client_Send = new UdpClient(new IPEndPoint(IPAddress.Any, 0));
 
+            // UdpClient allows broadcast by itself only for 255.255.255.255; another broadcast address in the setting needs it too.
+            Client_Send.EnableBroadcast = true;
+
             //2.创建要广播的地址和端口
-            IPEndPoint IPbroadcast = new IPEndPoint(IPAddress.Broadcast, UDP_PORT);
+            string address = ConfigurationManager.OpenExeConfiguration(Assembly.GetExecutingAssembly().Location).AppSettings.Settings["W5500SearchAddress"]?.Value;
+            IPEndPoint IPbroadcast = new IPEndPoint(address == null ? IPAddress.Broadcast : IPAddress.Parse(address), UDP_PORT);
 
             //3.广播数据
 
@@ -127,6 +133,19 @@ namespace SellaVio
         /// </summary>
         private void Udp_FormClosing(object sender, FormClosingEventArgs e)
         {
+            //释放接收线程
+            // First, while it waits in Receive: once its socket is closed it loops on exceptions, and an abort there can crash Mono.
+            try
+            {
+                if (Thread_Recv.IsAlive && Thread_Recv != null)
+                {
+                    Thread_Recv.Abort();
+                }
+            }
+            catch
+            {
+
+            }
             //释放两个UDP
             try
             {
@@ -139,18 +158,6 @@ namespace SellaVio
             try
             {
                 Client_Recv.Close();
-            }
-            catch
-            {
-
-            }
-            //释放接收线程
-            try
-            {
-                if (Thread_Recv.IsAlive && Thread_Recv != null)
-                {
-                    Thread_Recv.Abort();
-                }
             }
             catch
             {

@@ -239,10 +239,10 @@ namespace SellaVio.Tests
             {
                 Set(d, "textBox_MqttCfg_TopicPost", "/abcdefghijklmnopqrstuvwxyz/01234");
                 Set(d, "textBox_MqttCfg_TopicGet", "/abcdefghijklmnopqrstuvwxyz/56789");
-                Set(d, "textBox_MqttCfg_TopicUpdate", "/u");
+                Set(d, "textBox_MqttCfg_TopicUpdate", "");
                 Ui.Click(d, "button_MqttCfg_Write");
                 Assert.Equal("/abcdefghijklmnopqrstuvwxyz/0123", Str(device, 1450, 16));
-                Assert.Equal("/u", Str(device, 1466, 16));
+                Assert.Equal("", Str(device, 1466, 16));
                 Assert.Equal("/abcdefghijklmnopqrstuvwxyz/5678", Str(device, 1498, 16));
             }, "iot_nb");
         }

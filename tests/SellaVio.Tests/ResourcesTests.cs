@@ -16,6 +16,10 @@ namespace SellaVio.Tests
                 {
                     Form_Main main = Ui.Connect(device);
                     Ui.Open(main, "FZ180V2_CFG", f => Assert.NotNull(Ui.Find<PictureBox>(f, "pictureBox_ConnStatus0").Image));
+                    Ui.Open(main, "FZ180SP02_CFG", f => Assert.NotNull(Ui.Find<PictureBox>(f, "pictureBox_FZ180SP02_Disable").Image));
+                    Ui.Open(main, "FZ810_CFG", f => Assert.NotNull(Ui.Find<PictureBox>(f, "pictureBox_ECOLC_RunStatus").Image));
+                    Ui.Open(main, "Form_LoRaED", f => Assert.NotNull(Ui.Find<PictureBox>(f, "newpictureBox_RSSI").Image));
+                    Ui.Open(main, "Form_LoRaEDNew", f => Assert.NotNull(Ui.Find<PictureBox>(f, "newpictureBox_RSSI").Image));
                     Ui.Open(main, "FZ600NEW_CFG", f =>
                         Ui.Open(() => Ui.Click(f, "button_TCCfg"), "FZ600SP01_CFG",
                             sp => Assert.NotNull(Ui.Find<PictureBox>(sp, "pictureBox_TC_OnOff").Image)));

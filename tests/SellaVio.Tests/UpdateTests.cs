@@ -70,12 +70,12 @@ namespace SellaVio.Tests
                 Pump(() => Ui.Messages.Count > 0);
             });
             Assert.Single(Ui.Messages);
-            Assert.NotEqual("更新成功", Ui.Messages[0]);
+            Assert.Contains("Connection refused", Ui.Messages[0]);
             Assert.Equal("old", File.ReadAllText(Path.Combine(dir, "SellaVio.exe")));
             Assert.False(KillStarted(Path.Combine(dir, "SellaVio.exe")));
         }
 
-        /// <summary>A new folder with Update.exe and its config, UpdateUrl on a free 127.0.0.1 port.</summary>
+        /// <summary>A fresh folder with Update.exe and its config, UpdateUrl on a free 127.0.0.1 port.</summary>
         static string Install(out int port)
         {
             var l = new TcpListener(IPAddress.Loopback, 0);
@@ -83,11 +83,16 @@ namespace SellaVio.Tests
             port = ((IPEndPoint)l.LocalEndpoint).Port;
             l.Stop();
             string built = Path.GetDirectoryName(Built);
-            string dir = Path.Combine(Path.GetTempPath(), "sv_update_" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            string dir = Path.Combine(Path.GetTempPath(), "sv_update");
+            if (Directory.Exists(dir))
+            {
+                Directory.Delete(dir, true);
+            }
             Directory.CreateDirectory(dir);
             File.Copy(Path.Combine(built, "Update.exe"), Path.Combine(dir, "Update.exe"));
             File.WriteAllText(Path.Combine(dir, "Update.exe.config"), File.ReadAllText(Path.Combine(built, "Update.exe.config"))
                 .Replace("http://203.0.113.10:8020/", "http://127.0.0.1:" + port + "/"));
+            Assert.Contains("http://127.0.0.1:" + port + "/", File.ReadAllText(Path.Combine(dir, "Update.exe.config")));
             return dir;
         }
 
@@ -100,7 +105,28 @@ namespace SellaVio.Tests
             Form f = (Form)Activator.CreateInstance(t);
             Directory.SetCurrentDirectory(cwd);
             f.Show();
+            SynchronizationContext.SetSynchronizationContext(new FormContext(f));
             return f;
+        }
+
+        /// <summary>
+        /// Mono's WindowsFormsSynchronizationContext posts to the first UI thread of the process, which in
+        /// the tests is an earlier test's; this one brings the download's completion back to the form's
+        /// thread, as in Update.exe.
+        /// </summary>
+        sealed class FormContext : SynchronizationContext
+        {
+            readonly Control form;
+
+            public FormContext(Control form)
+            {
+                this.form = form;
+            }
+
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                form.BeginInvoke(d, new object[] { state });
+            }
         }
 
         static void Pump(Func<bool> done)
