@@ -848,7 +848,7 @@ namespace SellaVio
             this.Controls.Add(this.groupBox_P645Cfg);
             this.Controls.Add(this.button7);
             this.Name = "FZ163_CFG";
-            this.Text = "FZ163电表配置";
+            this.Text = "FZ160电表配置";
             this.Load += new System.EventHandler(this.FZ163_CFG_Load);
             this.groupBox_COM1.ResumeLayout(false);
             this.groupBox_COM1.PerformLayout();

@@ -82,7 +82,7 @@ namespace SellaVio
         private bool WriteDescription(byte Slave_Address, UInt16 addr, string desc)
         {
             byte[] s = new byte[14];
-            byte[] b = Encoding.GetEncoding(936).GetBytes(desc ?? "");
+            byte[] b = Encoding.Default.GetBytes(desc ?? "");
             Array.Copy(b, s, Math.Min(b.Length, 14));
             UInt16[] regs = new UInt16[7];
             for (int i = 0; i < 7; i++)

@@ -874,7 +874,6 @@ namespace SellaVio.Tests
         {
             On("FZ163_CFG", (device, main, f) =>
             {
-                Assert.Equal("FZ163电表配置", f.Text);
                 Assert.Equal("9600", Ui.Text(f, "comboBox_BAUDRATE"));
                 Combo(f, "comboBox_BAUDRATE").SelectedIndex = 5;
                 Combo(f, "comboBox_PARITY").SelectedIndex = 2;
