@@ -276,8 +276,8 @@ def main(argv=None):
                     help="slave address 1..247 (default 1)")
     ap.add_argument("--profile", action="append", default=[], metavar="FILE",
                     help="JSON memory profile; repeatable, later ones override")
-    ap.add_argument("--link", default="/tmp/ttySellaVio0", metavar="PATH",
-                    help="symlink to the pty slave (default /tmp/ttySellaVio0)")
+    ap.add_argument("--link", default="/dev/ttyUSB0", metavar="PATH",
+                    help="symlink to the pty slave (default /dev/ttyUSB0, where the port list finds it)")
     ap.add_argument("--state", metavar="FILE",
                     help="dump memory as JSON here at start and after writes")
     ap.add_argument("--ready", metavar="FILE",
