@@ -4,21 +4,13 @@ namespace SellaVio
 {
     /// <summary>
     /// FZ607 environment monitoring terminal. Calibration, alarm, delta and upload registers follow
-    /// Com_FZ600NEW; alarm limits and deltas are signed tenths on the device and units here.
+    /// Com_FZ600NEW, which does the calibration; alarm limits and deltas are signed tenths on the
+    /// device and units here.
     /// </summary>
     public class Com_FZ607
     {
         private const UInt16 REGISTER_ADDRESS_H_ALM_H = 0x232A;
-        private const UInt16 REGISTER_ADDRESS_H_ALM_L = 0x232B;
-        private const UInt16 REGISTER_ADDRESS_T_ALM_H = 0x232C;
-        private const UInt16 REGISTER_ADDRESS_T_ALM_L = 0x232D;
-        private const UInt16 REGISTER_ADDRESS_HTALM_BUZZER_EN = 0x232E;
         private const UInt16 REGISTER_ADDRESS_H_ALM_DELTA = 0x2332;
-        private const UInt16 REGISTER_ADDRESS_T_ALM_DELTA = 0x2333;
-        private const UInt16 REGISTER_ADDRESS_HT_H_A = 0x233C;
-        private const UInt16 REGISTER_ADDRESS_HT_H_B = 0x233E;
-        private const UInt16 REGISTER_ADDRESS_HT_T_A = 0x2340;
-        private const UInt16 REGISTER_ADDRESS_HT_T_B = 0x2342;
         private const UInt16 REGISTER_ADDRESS_PM_TYPE = 0x234C;        // register assumed: no map in the sources
         private const UInt16 REGISTER_ADDRESS_PM_POLLINTERVAL = 0x234D; // register assumed: no map in the sources
         private const UInt16 REGISTER_ADDRESS_NB_UPDATET = 0x04B1;
@@ -34,39 +26,13 @@ namespace SellaVio
         //读校准系数 y = a*x + b
         public bool FZ607_Readab(byte Slave_Address, modbus.eHTType type, ref float a, ref float b)
         {
-            UInt16[] temp = new UInt16[4];
-
-            if (!bs.Read_Holding_Registers(Slave_Address, (UInt16)(REGISTER_ADDRESS_HT_H_A + (int)type * 4), 4, ref temp))
-            {
-                return false;
-            }
-            // Each float is two registers, high word and high byte first.
-            byte[] byte_a_b = new byte[8];
-            byte_a_b[3] = (byte)(temp[0] >> 8);
-            byte_a_b[2] = (byte)(temp[0] & 0x00FF);
-            byte_a_b[1] = (byte)(temp[1] >> 8);
-            byte_a_b[0] = (byte)(temp[1] & 0x00FF);
-            byte_a_b[7] = (byte)(temp[2] >> 8);
-            byte_a_b[6] = (byte)(temp[2] & 0x00FF);
-            byte_a_b[5] = (byte)(temp[3] >> 8);
-            byte_a_b[4] = (byte)(temp[3] & 0x00FF);
-            a = BitConverter.ToSingle(byte_a_b, 0);
-            b = BitConverter.ToSingle(byte_a_b, 4);
-            return true;
+            return new Com_FZ600NEW(bs).FZ600NEW_Readab(Slave_Address, type, ref a, ref b);
         }
 
         //写校准系数
         public bool FZ607_Writeab(byte Slave_Address, modbus.eHTType type, float a, float b)
         {
-            UInt16[] temp = new UInt16[4];
-            byte[] byte_a = BitConverter.GetBytes(a);
-            byte[] byte_b = BitConverter.GetBytes(b);
-
-            temp[0] = (UInt16)(byte_a[3] * 256 + byte_a[2]);
-            temp[1] = (UInt16)(byte_a[1] * 256 + byte_a[0]);
-            temp[2] = (UInt16)(byte_b[3] * 256 + byte_b[2]);
-            temp[3] = (UInt16)(byte_b[1] * 256 + byte_b[0]);
-            return bs.Preset_Multiple_Registers(Slave_Address, (UInt16)(REGISTER_ADDRESS_HT_H_A + (int)type * 4), 4, temp);
+            return new Com_FZ600NEW(bs).FZ600NEW_Writeab(Slave_Address, type, a, b);
         }
 
         //读温湿度报警参数: 上下限, 湿度变化量(%RH), 温度变化量(℃), 蜂鸣器

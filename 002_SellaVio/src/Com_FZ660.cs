@@ -4,21 +4,12 @@ namespace SellaVio
 {
     /// <summary>
     /// FZ660 wireless temperature/humidity sensor. Calibration, alarm and upload registers follow
-    /// Com_FZ600NEW / Com_FZ603; the upload deltas are passed in tenths (50 = 5 %RH, 5 = 0.5 ℃).
+    /// Com_FZ600NEW / Com_FZ603, and Com_FZ600NEW does the calibration and alarms; the
+    /// upload deltas are passed in tenths (50 = 5 %RH, 5 = 0.5 ℃).
     /// </summary>
     public class Com_FZ660
     {
-        private const UInt16 REGISTER_ADDRESS_H_ALM_H = 0x232A;
-        private const UInt16 REGISTER_ADDRESS_H_ALM_L = 0x232B;
-        private const UInt16 REGISTER_ADDRESS_T_ALM_H = 0x232C;
-        private const UInt16 REGISTER_ADDRESS_T_ALM_L = 0x232D;
-        private const UInt16 REGISTER_ADDRESS_HTALM_BUZZER_EN = 0x232E;
         private const UInt16 REGISTER_ADDRESS_H_ALM_DELTA = 0x2332;
-        private const UInt16 REGISTER_ADDRESS_T_ALM_DELTA = 0x2333;
-        private const UInt16 REGISTER_ADDRESS_HT_H_A = 0x233C;
-        private const UInt16 REGISTER_ADDRESS_HT_H_B = 0x233E;
-        private const UInt16 REGISTER_ADDRESS_HT_T_A = 0x2340;
-        private const UInt16 REGISTER_ADDRESS_HT_T_B = 0x2342;
         private const UInt16 REGISTER_ADDRESS_CTM_TYPE = 0x234C;       // register assumed: no map in the sources
         private const UInt16 REGISTER_ADDRESS_NB_UPDATET = 0x04B1;
         private const UInt16 REGISTER_ADDRESS_ED_UPDATET = 0x0641;
@@ -33,69 +24,25 @@ namespace SellaVio
         //读校准系数 y = a*x + b
         public bool FZ660_Readab(byte Slave_Address, modbus.eHTType type, ref float a, ref float b)
         {
-            UInt16[] temp = new UInt16[4];
-
-            if (!bs.Read_Holding_Registers(Slave_Address, (UInt16)(REGISTER_ADDRESS_HT_H_A + (int)type * 4), 4, ref temp))
-            {
-                return false;
-            }
-            // Each float is two registers, high word and high byte first.
-            byte[] byte_a_b = new byte[8];
-            byte_a_b[3] = (byte)(temp[0] >> 8);
-            byte_a_b[2] = (byte)(temp[0] & 0x00FF);
-            byte_a_b[1] = (byte)(temp[1] >> 8);
-            byte_a_b[0] = (byte)(temp[1] & 0x00FF);
-            byte_a_b[7] = (byte)(temp[2] >> 8);
-            byte_a_b[6] = (byte)(temp[2] & 0x00FF);
-            byte_a_b[5] = (byte)(temp[3] >> 8);
-            byte_a_b[4] = (byte)(temp[3] & 0x00FF);
-            a = BitConverter.ToSingle(byte_a_b, 0);
-            b = BitConverter.ToSingle(byte_a_b, 4);
-            return true;
+            return new Com_FZ600NEW(bs).FZ600NEW_Readab(Slave_Address, type, ref a, ref b);
         }
 
         //写校准系数
         public bool FZ660_Writeab(byte Slave_Address, modbus.eHTType type, float a, float b)
         {
-            UInt16[] temp = new UInt16[4];
-            byte[] byte_a = BitConverter.GetBytes(a);
-            byte[] byte_b = BitConverter.GetBytes(b);
-
-            temp[0] = (UInt16)(byte_a[3] * 256 + byte_a[2]);
-            temp[1] = (UInt16)(byte_a[1] * 256 + byte_a[0]);
-            temp[2] = (UInt16)(byte_b[3] * 256 + byte_b[2]);
-            temp[3] = (UInt16)(byte_b[1] * 256 + byte_b[0]);
-            return bs.Preset_Multiple_Registers(Slave_Address, (UInt16)(REGISTER_ADDRESS_HT_H_A + (int)type * 4), 4, temp);
+            return new Com_FZ600NEW(bs).FZ600NEW_Writeab(Slave_Address, type, a, b);
         }
 
         //读温湿度报警参数 (整数 %RH / ℃, 寄存器为0.1单位)
         public bool FZ660_ReadHTAlmCfg(byte Slave_Address, ref int h_h, ref int h_l, ref int t_h, ref int t_l, ref bool buffer_en)
         {
-            UInt16[] temp = new UInt16[5];
-
-            if (!bs.Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_H_ALM_H, 5, ref temp))
-            {
-                return false;
-            }
-            h_h = (Int16)temp[0] / 10;
-            h_l = (Int16)temp[1] / 10;
-            t_h = (Int16)temp[2] / 10;
-            t_l = (Int16)temp[3] / 10;
-            buffer_en = (temp[4] == 1);
-            return true;
+            return new Com_FZ600NEW(bs).FZ600NEW_ReadHTAlmCfg(Slave_Address, ref h_h, ref h_l, ref t_h, ref t_l, ref buffer_en);
         }
 
         //写温湿度报警参数
         public bool FZ660_WriteHTAlmCfg(byte Slave_Address, int h_h, int h_l, int t_h, int t_l, bool buffer_en)
         {
-            UInt16[] temp = new UInt16[5];
-
-            temp[0] = (UInt16)(h_h * 10);
-            temp[1] = (UInt16)(h_l * 10);
-            temp[2] = (UInt16)(t_h * 10);
-            temp[3] = (UInt16)(t_l * 10);
-            temp[4] = (UInt16)(buffer_en ? 1 : 0);
-            return bs.Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_H_ALM_H, 5, temp);
+            return new Com_FZ600NEW(bs).FZ600NEW_WriteHTAlmCfg(Slave_Address, h_h, h_l, t_h, t_l, buffer_en);
         }
 
         //LoRa: 上传间隔(分钟, 寄存器为秒) + 变化量(0.1单位)
