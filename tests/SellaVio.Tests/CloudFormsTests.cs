@@ -13,14 +13,7 @@ namespace SellaVio.Tests
     {
         static void On(string form, Action<DeviceStub, Form> act, params string[] profiles)
         {
-            using (var device = new DeviceStub(profiles))
-            {
-                Ui.Run(() =>
-                {
-                    Form_Main main = Ui.Connect(device);
-                    Ui.Open(main, form, f => act(device, f));
-                });
-            }
+            Ui.On(form, (device, main, f) => act(device, f), profiles);
         }
 
         /// <summary>Form_IOT, the mode written with its 修改 button, then the platform dialog it opens.</summary>

@@ -2,6 +2,7 @@ using System;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static SellaVio.Tests.Ui;
 
 namespace SellaVio.Tests
 {
@@ -14,39 +15,7 @@ namespace SellaVio.Tests
     {
         static void On(string profile, string form, Action<DeviceStub, Form_Main, Form> act)
         {
-            using (var device = new DeviceStub(profile))
-            {
-                Ui.Run(() =>
-                {
-                    Form_Main main = Ui.Connect(device);
-                    Ui.Open(main, form, f => act(device, main, f));
-                });
-            }
-        }
-
-        static ComboBox Combo(Form f, string name)
-        {
-            return Ui.Find<ComboBox>(f, name);
-        }
-
-        static CheckBox Check(Form f, string name)
-        {
-            return Ui.Find<CheckBox>(f, name);
-        }
-
-        static void SetText(Form f, string name, string text)
-        {
-            Ui.Find<Control>(f, name).Text = text;
-        }
-
-        static int[] Holding(DeviceStub device, int start, int count)
-        {
-            int[] r = new int[count];
-            for (int i = 0; i < count; i++)
-            {
-                r[i] = device.Holding(start + i);
-            }
-            return r;
+            Ui.On(form, act, profile);
         }
 
         // ---- FZ160_CFG (Com_FZ160) ----
@@ -79,12 +48,12 @@ namespace SellaVio.Tests
             {
                 Check(f, "checkBox_En2").Checked = true;
                 Combo(f, "comboBox_TYPE2").SelectedIndex = 1;
-                SetText(f, "textBox_ADDR2", "AB1122334455");
-                SetText(f, "textBox_CT2", "200");
+                Set(f, "textBox_ADDR2", "AB1122334455");
+                Set(f, "textBox_CT2", "200");
                 Ui.Click(f, "button_modify2");
-                Assert.Equal(new[] { 1, 1, 0xAB11, 0x2233, 0x4455, 200 }, Holding(device, 201 + 6 * 2, 6));
-                SetText(f, "textBox_ADDR2", "");
-                SetText(f, "textBox_CT2", "");
+                Assert.Equal(new[] { 1, 1, 0xAB11, 0x2233, 0x4455, 200 }, Regs(device, 201 + 6 * 2, 6));
+                Set(f, "textBox_ADDR2", "");
+                Set(f, "textBox_CT2", "");
                 Ui.Click(f, "button_read");
                 Assert.Equal("AB1122334455", Ui.Text(f, "textBox_ADDR2"));
                 Assert.Equal("200", Ui.Text(f, "textBox_CT2"));
@@ -97,10 +66,10 @@ namespace SellaVio.Tests
         {
             On("fz160", "FZ160_CFG", (device, main, f) =>
             {
-                SetText(f, "textBox_ADDR0", "XYZ");
-                SetText(f, "textBox_CT0", "300");
+                Set(f, "textBox_ADDR0", "XYZ");
+                Set(f, "textBox_CT0", "300");
                 Ui.Click(f, "button_modify0");
-                Assert.Equal(new[] { 1, 1, 0, 0x1234, 0x5678, 100 }, Holding(device, 201, 6));
+                Assert.Equal(new[] { 1, 1, 0, 0x1234, 0x5678, 100 }, Regs(device, 201, 6));
             });
         }
 
@@ -113,7 +82,7 @@ namespace SellaVio.Tests
                 Combo(f, "comboBox_PARITY").SelectedIndex = 2;
                 Combo(f, "comboBox_STOPBITS").SelectedIndex = 1;
                 Ui.Click(f, "button_MRS");
-                Assert.Equal(new[] { 10, 3, 1 }, Holding(device, 100, 3));
+                Assert.Equal(new[] { 10, 3, 1 }, Regs(device, 100, 3));
                 Combo(f, "comboBox_BAUDRATE").SelectedIndex = 0;
                 Ui.Click(f, "button_RRS");
                 Assert.Equal("115200", Ui.Text(f, "comboBox_BAUDRATE"));
@@ -156,11 +125,11 @@ namespace SellaVio.Tests
             On("fz180sp02", "FZ180SP02_CFG", (device, main, f) =>
             {
                 Check(f, "checkBox_Enable5").Checked = true;
-                SetText(f, "textBox_InputID5", "11");
-                SetText(f, "textBox_OutputID5", "12");
+                Set(f, "textBox_InputID5", "11");
+                Set(f, "textBox_OutputID5", "12");
                 Ui.Click(f, "button_FZ180SP02Cfg_Write");
-                Assert.Equal(new[] { 1, 11, 12 }, Holding(device, 9101 + 3 * 5, 3));
-                SetText(f, "textBox_InputID5", "");
+                Assert.Equal(new[] { 1, 11, 12 }, Regs(device, 9101 + 3 * 5, 3));
+                Set(f, "textBox_InputID5", "");
                 Ui.Click(f, "button_FZ180SP02Cfg_Read");
                 Assert.Equal("11", Ui.Text(f, "textBox_InputID5"));
                 Assert.Equal("12", Ui.Text(f, "textBox_OutputID5"));
@@ -175,10 +144,10 @@ namespace SellaVio.Tests
             {
                 // Row 0 changes on the device behind the form; the form still caches 1, 3, 5.
                 Assert.True(main.bs.Preset_Multiple_Registers(1, 9101, 3, new ushort[] { 0, 20, 21 }));
-                SetText(f, "textBox_OutputID2", "30");
+                Set(f, "textBox_OutputID2", "30");
                 Ui.Click(f, "button_FZ180SP02Cfg_Write");
-                Assert.Equal(new[] { 0, 20, 21 }, Holding(device, 9101, 3));
-                Assert.Equal(new[] { 0, 0, 30 }, Holding(device, 9101 + 3 * 2, 3));
+                Assert.Equal(new[] { 0, 20, 21 }, Regs(device, 9101, 3));
+                Assert.Equal(new[] { 0, 0, 30 }, Regs(device, 9101 + 3 * 2, 3));
             });
         }
 
@@ -236,10 +205,10 @@ namespace SellaVio.Tests
         {
             On("fz7055", "FZ7055_CFG", (device, main, f) =>
             {
-                SetText(f, "textBox_FZ7055CFG_report_interval", "0");
+                Set(f, "textBox_FZ7055CFG_report_interval", "0");
                 Ui.Click(f, "button_FZ7055CFG_WriteRF");
                 Assert.Equal(1, device.Holding(1201));
-                SetText(f, "textBox_FZ7055CFG_report_interval", "");
+                Set(f, "textBox_FZ7055CFG_report_interval", "");
                 Ui.Click(f, "button_FZ7055CFG_ReadRF");
                 Assert.Equal("1", Ui.Text(f, "textBox_FZ7055CFG_report_interval"));
             });
@@ -253,7 +222,7 @@ namespace SellaVio.Tests
                 Combo(f, "comboBox_FZ7055CFG_DIType").SelectedIndex = 0;
                 Combo(f, "comboBox_FZ7055CFG_DIFT").SelectedIndex = 5;
                 Ui.Click(f, "button_FZ7055CFG_WriteDI");
-                Assert.Equal(new[] { 0, 20000 }, Holding(device, 9000, 2));
+                Assert.Equal(new[] { 0, 20000 }, Regs(device, 9000, 2));
                 Combo(f, "comboBox_FZ7055CFG_DIFT").SelectedIndex = 0;
                 Ui.Click(f, "button_FZ7055CFG_ReadDI");
                 Assert.Equal("20ms", Ui.Text(f, "comboBox_FZ7055CFG_DIFT"));
@@ -307,7 +276,7 @@ namespace SellaVio.Tests
                 Ui.Click(f, "button_Dot_Write");
                 int b = 9100 + 13 * 2;
                 Assert.Equal(1, device.Holding(b));
-                Assert.Equal(new[] { 0x0101, 0x173B }, Holding(device, b + 7, 2));
+                Assert.Equal(new[] { 0x0101, 0x173B }, Regs(device, b + 7, 2));
                 Combo(f, "comboBox_DotTHor3").SelectedIndex = 0;
                 Ui.Click(f, "button_Dot_Read");
                 Assert.Equal("23", Ui.Text(f, "comboBox_DotTHor3"));
@@ -325,7 +294,7 @@ namespace SellaVio.Tests
                 Check(f, "checkBox_RS485_BridgeEn3").Checked = true;
                 Combo(f, "comboBox_RS485_BridgeType3").SelectedIndex = 6;
                 Ui.Click(f, "button_RS485_BridgeCfg_Write");
-                Assert.Equal(new[] { 1, 117 }, Holding(device, 9310 + 2 * 3, 2));
+                Assert.Equal(new[] { 1, 117 }, Regs(device, 9310 + 2 * 3, 2));
                 Combo(f, "comboBox_RS485_BridgeType3").SelectedIndex = 0;
                 Ui.Click(f, "button_RS485_BridgeCfg_Read");
                 Assert.Equal("FZ7055(4DI4DO)", Ui.Text(f, "comboBox_RS485_BridgeType3"));
@@ -377,7 +346,7 @@ namespace SellaVio.Tests
                 Combo(f, "comboBox_HTAlm_TL").SelectedIndex = 0;
                 Check(f, "checkBox_htalm_bufferen").Checked = false;
                 Ui.Click(f, "button_htalm_write");
-                Assert.Equal(new[] { 1000, 200, 350, 65136, 0 }, Holding(device, 0x232A, 5));
+                Assert.Equal(new[] { 1000, 200, 350, 65136, 0 }, Regs(device, 0x232A, 5));
                 Combo(f, "comboBox_HTAlm_HH").SelectedIndex = 3;
                 Ui.Click(f, "button_htalm_read");
                 Assert.Equal("OFF", Ui.Text(f, "comboBox_HTAlm_HH"));
@@ -391,10 +360,10 @@ namespace SellaVio.Tests
         {
             On("fz660", "FZ660_CFG", (device, main, f) =>
             {
-                SetText(f, "textBox_HCal_a", "1.25");
+                Set(f, "textBox_HCal_a", "1.25");
                 Ui.Click(f, "button_HTCal_W");
-                Assert.Equal(new[] { 0x3FA0, 0 }, Holding(device, 0x233C, 2));
-                SetText(f, "textBox_HCal_a", "");
+                Assert.Equal(new[] { 0x3FA0, 0 }, Regs(device, 0x233C, 2));
+                Set(f, "textBox_HCal_a", "");
                 Ui.Click(f, "button_HTCal_R");
                 Assert.Equal("1.2500", Ui.Text(f, "textBox_HCal_a"));
             });
@@ -410,7 +379,7 @@ namespace SellaVio.Tests
                 Combo(f, "comboBox_DeltaT").SelectedIndex = 5;
                 Ui.Click(f, "button_Update_W");
                 Assert.Equal(1440, device.Holding(0x04B1));
-                Assert.Equal(new[] { 200, 100 }, Holding(device, 0x2332, 2));
+                Assert.Equal(new[] { 200, 100 }, Regs(device, 0x2332, 2));
                 Combo(f, "comboBox_UpdateT").SelectedIndex = 0;
                 Ui.Click(f, "button_Update_R");
                 Assert.Equal("1440", Ui.Text(f, "comboBox_UpdateT"));
@@ -462,8 +431,8 @@ namespace SellaVio.Tests
                 Combo(f, "comboBox_DeltaH").SelectedIndex = 3;
                 Combo(f, "comboBox_DeltaT").SelectedIndex = 1;
                 Ui.Click(f, "button_htalm_write");
-                Assert.Equal(new[] { 900, 200, 350, 65436, 1 }, Holding(device, 0x232A, 5));
-                Assert.Equal(new[] { 200, 5 }, Holding(device, 0x2332, 2));
+                Assert.Equal(new[] { 900, 200, 350, 65436, 1 }, Regs(device, 0x232A, 5));
+                Assert.Equal(new[] { 200, 5 }, Regs(device, 0x2332, 2));
                 Combo(f, "comboBox_DeltaH").SelectedIndex = 0;
                 Combo(f, "comboBox_DeltaT").SelectedIndex = 0;
                 Ui.Click(f, "button_htalm_read");
@@ -478,10 +447,10 @@ namespace SellaVio.Tests
         {
             On("fz607", "FZ607_CFG", (device, main, f) =>
             {
-                SetText(f, "textBox_TCal_b", "-0.75");
+                Set(f, "textBox_TCal_b", "-0.75");
                 Ui.Click(f, "button_HTCal_W");
-                Assert.Equal(new[] { 0xBF40, 0 }, Holding(device, 0x2342, 2));
-                SetText(f, "textBox_TCal_b", "");
+                Assert.Equal(new[] { 0xBF40, 0 }, Regs(device, 0x2342, 2));
+                Set(f, "textBox_TCal_b", "");
                 Ui.Click(f, "button_HTCal_R");
                 Assert.Equal("-0.7500", Ui.Text(f, "textBox_TCal_b"));
             });
@@ -495,7 +464,7 @@ namespace SellaVio.Tests
                 Combo(f, "comboBox_PM_type").SelectedIndex = 2;
                 Combo(f, "comboBox_PM_pollinterval").SelectedIndex = 10;
                 Ui.Click(f, "button_PM_W");
-                Assert.Equal(new[] { 2, 43200 }, Holding(device, 0x234C, 2));
+                Assert.Equal(new[] { 2, 43200 }, Regs(device, 0x234C, 2));
                 Combo(f, "comboBox_PM_pollinterval").SelectedIndex = 0;
                 Ui.Click(f, "button_PM_R");
                 Assert.Equal("12小时", Ui.Text(f, "comboBox_PM_pollinterval"));
@@ -544,7 +513,7 @@ namespace SellaVio.Tests
                 Combo(f, "comboBox_DCntSpeed").SelectedIndex = 4;
                 Check(f, "checkBox_DCnt_En3").Checked = true;
                 Ui.Click(f, "button_WriteCfg");
-                Assert.Equal(new[] { 0x0D, 5000 }, Holding(device, 9002, 2));
+                Assert.Equal(new[] { 0x0D, 5000 }, Regs(device, 9002, 2));
                 Combo(f, "comboBox_DCntSpeed").SelectedIndex = 0;
                 Check(f, "checkBox_DCnt_En3").Checked = false;
                 Ui.Click(f, "button_ReadCfg");
@@ -558,10 +527,10 @@ namespace SellaVio.Tests
         {
             On("fz4050sp04", "FZ4050SP04_CFG", (device, main, f) =>
             {
-                SetText(f, "textBox_DCnt3", "70000");
+                Set(f, "textBox_DCnt3", "70000");
                 Ui.Click(f, "button_SetDCnt3");
-                Assert.Equal(new[] { 1, 4464 }, Holding(device, 8, 2));
-                SetText(f, "textBox_DCnt3", "");
+                Assert.Equal(new[] { 1, 4464 }, Regs(device, 8, 2));
+                Set(f, "textBox_DCnt3", "");
                 Ui.Click(f, "button_ReadDCnt");
                 Assert.Equal("70000", Ui.Text(f, "textBox_DCnt3"));
             });

@@ -1,21 +1,12 @@
 using System.Windows.Forms;
 using Xunit;
+using static SellaVio.Tests.Ui;
 
 namespace SellaVio.Tests
 {
     /// <summary>FZ150V2_CFG and FZ150_CFG against the device stand-in (profiles fz150v2, fz150).</summary>
     public class FZ150Tests
     {
-        static ComboBox Combo(Form f, string name)
-        {
-            return Ui.Find<ComboBox>(f, name);
-        }
-
-        static CheckBox Check(Form f, string name)
-        {
-            return Ui.Find<CheckBox>(f, name);
-        }
-
         [Fact]
         public void V2_Open_ShowsDeviceValues()
         {

@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using Xunit;
+using static SellaVio.Tests.Ui;
 
 namespace SellaVio.Tests
 {
@@ -18,11 +19,6 @@ namespace SellaVio.Tests
                     Ui.Open(main, "FZ152_CFG", f => act(device, f));
                 });
             }
-        }
-
-        static ComboBox Combo(Form f, string name)
-        {
-            return Ui.Find<ComboBox>(f, name);
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Xunit;
+using static SellaVio.Tests.Ui;
 
 namespace SellaVio.Tests
 {
@@ -10,50 +11,7 @@ namespace SellaVio.Tests
     /// </summary>
     public class GatewayFormsTests
     {
-        static void On(string form, Action<DeviceStub, Form_Main, Form> act, params string[] profiles)
-        {
-            On(form, main => { }, act, profiles);
-        }
-
         /// <summary>Connects, lets setup change the identity fields the form reads, then opens the form.</summary>
-        static void On(string form, Action<Form_Main> setup, Action<DeviceStub, Form_Main, Form> act, params string[] profiles)
-        {
-            using (var device = new DeviceStub(profiles))
-            {
-                Ui.Run(() =>
-                {
-                    Form_Main main = Ui.Connect(device);
-                    setup(main);
-                    Ui.Open(main, form, f => act(device, main, f));
-                });
-            }
-        }
-
-        static ComboBox Combo(Form f, string name)
-        {
-            return Ui.Find<ComboBox>(f, name);
-        }
-
-        static CheckBox Check(Form f, string name)
-        {
-            return Ui.Find<CheckBox>(f, name);
-        }
-
-        static void Set(Form f, string name, string text)
-        {
-            Ui.Find<Control>(f, name).Text = text;
-        }
-
-        static int[] Regs(DeviceStub device, int start, int count)
-        {
-            int[] r = new int[count];
-            for (int i = 0; i < count; i++)
-            {
-                r[i] = device.Holding(start + i);
-            }
-            return r;
-        }
-
         /// <summary>Sets the three port combos, presses write, checks the registers, then reads back.</summary>
         static void PortRoundTrip(Form f, DeviceStub device, string suffix, string write, string read, int reg)
         {

@@ -2,6 +2,7 @@ using System;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static SellaVio.Tests.Ui;
 
 namespace SellaVio.Tests
 {
@@ -11,33 +12,6 @@ namespace SellaVio.Tests
     /// </summary>
     public class IoFormsTests
     {
-        static void On(string form, Action<DeviceStub, Form_Main, Form> act, params string[] profiles)
-        {
-            using (var device = new DeviceStub(profiles))
-            {
-                Ui.Run(() =>
-                {
-                    Form_Main main = Ui.Connect(device);
-                    Ui.Open(main, form, f => act(device, main, f));
-                });
-            }
-        }
-
-        static void SetText(Form f, string name, string text)
-        {
-            Ui.Find<Control>(f, name).Text = text;
-        }
-
-        static void Select(Form f, string name, int index)
-        {
-            Ui.Find<ComboBox>(f, name).SelectedIndex = index;
-        }
-
-        static CheckBox Check(Form f, string name)
-        {
-            return Ui.Find<CheckBox>(f, name);
-        }
-
         static bool Radio(Form f, string name)
         {
             return Ui.Find<RadioButton>(f, name).Checked;
@@ -66,10 +40,10 @@ namespace SellaVio.Tests
             On("FZ4015S_CFG", (device, main, f) =>
             {
                 Assert.Equal("60", Ui.Text(f, "textBox_FZ4015S_report_interval"));
-                SetText(f, "textBox_FZ4015S_report_interval", "120");
+                Set(f, "textBox_FZ4015S_report_interval", "120");
                 Ui.Click(f, "button_FZ4015S_WriteUpdateT");
                 Assert.Equal(120, device.Holding(1601));
-                SetText(f, "textBox_FZ4015S_report_interval", "");
+                Set(f, "textBox_FZ4015S_report_interval", "");
                 Ui.Click(f, "button_FZ4015S_ReadUpdateT");
                 Assert.Equal("120", Ui.Text(f, "textBox_FZ4015S_report_interval"));
             }, "fz4015s");
@@ -99,12 +73,12 @@ namespace SellaVio.Tests
             {
                 Assert.Equal("120", Ui.Text(f, "textBox_ReportRate"));
                 Assert.Equal("5000", Ui.Text(f, "textBox_ScanRate"));
-                SetText(f, "textBox_ReportRate", "300");
-                SetText(f, "textBox_ScanRate", "70000");
+                Set(f, "textBox_ReportRate", "300");
+                Set(f, "textBox_ScanRate", "70000");
                 Ui.Click(f, "button_WriteSample");
                 Assert.Equal(300, device.Holding(0x04B1));
                 Assert.Equal(60000, device.Holding(0x2331));
-                SetText(f, "textBox_ScanRate", "");
+                Set(f, "textBox_ScanRate", "");
                 Ui.Click(f, "button_ReadSample");
                 Assert.Equal("60000", Ui.Text(f, "textBox_ScanRate"));
             }, "fz4017sl");
@@ -117,8 +91,8 @@ namespace SellaVio.Tests
             {
                 Assert.Equal("4.000", Ui.Text(f, "textBox_rangeL"));
                 Assert.Equal("20.000", Ui.Text(f, "textBox_rangeH"));
-                SetText(f, "textBox_rangeL", "0");
-                SetText(f, "textBox_rangeH", "100");
+                Set(f, "textBox_rangeL", "0");
+                Set(f, "textBox_rangeH", "100");
                 Ui.Click(f, "button_writeRange");
                 Assert.Equal(15048, device.Holding(0x2332));   // k = 100/65535 as float, high word
                 Assert.Equal(0, device.Holding(0x2334));
@@ -140,11 +114,11 @@ namespace SellaVio.Tests
                 Assert.Equal("18.000", Ui.Text(f, "textBox_almH"));
                 Assert.Equal("5.000", Ui.Text(f, "textBox_almL"));
                 Check(f, "checkBox_almDeltaEn").Checked = true;
-                SetText(f, "textBox_almH", "25");
+                Set(f, "textBox_almH", "25");
                 Ui.Click(f, "button_writeAlm");
                 Assert.Equal(7, device.Holding(0x2336));
                 Assert.Equal(16840, device.Holding(0x2339));   // 25.0f high word
-                SetText(f, "textBox_almH", "");
+                Set(f, "textBox_almH", "");
                 Ui.Click(f, "button_readAlm");
                 Assert.Equal("25.000", Ui.Text(f, "textBox_almH"));
             }, "fz4017sl");
@@ -176,13 +150,13 @@ namespace SellaVio.Tests
                 Assert.Equal("500", Ui.Text(f, "textBox_FZ4017SP03CFG_Range"));
                 Assert.Equal("123", Ui.Text(f, "textBox_FZ4017SP03CFG_Totalizer"));
                 Select(f, "comboBox_FZ4017SP03_FlowUnit", 0);
-                SetText(f, "textBox_FZ4017SP03CFG_Range", "800");
-                SetText(f, "textBox_FZ4017SP03CFG_Totalizer", "456");
+                Set(f, "textBox_FZ4017SP03CFG_Range", "800");
+                Set(f, "textBox_FZ4017SP03CFG_Totalizer", "456");
                 Ui.Click(f, "button_FZ4017SP03CFG_Modify");
                 Assert.Equal(0, device.Holding(103));
                 Assert.Equal(800, device.Holding(100));
                 Assert.Equal(45600, device.Holding(3));
-                SetText(f, "textBox_FZ4017SP03CFG_Totalizer", "");
+                Set(f, "textBox_FZ4017SP03CFG_Totalizer", "");
                 Ui.Click(f, "button_FZ4017SP03CFG_Read");
                 Assert.Equal("456", Ui.Text(f, "textBox_FZ4017SP03CFG_Totalizer"));
                 Assert.Equal("dm3", Ui.Text(f, "textBox_FZ4017SP03_TotalizerUnit"));
@@ -211,7 +185,7 @@ namespace SellaVio.Tests
             {
                 Assert.False(Ui.Find<ComboBox>(f, "comboBox_FZ4017SP03_FlowUnit").Enabled);
                 Assert.Equal("m3/h", Ui.Text(f, "comboBox_FZ4017SP03_FlowUnit"));
-                SetText(f, "textBox_FZ4017SP03CFG_Range", "700");
+                Set(f, "textBox_FZ4017SP03CFG_Range", "700");
                 Ui.Click(f, "button_FZ4017SP03CFG_Modify");
                 Assert.Equal(700, device.Holding(100));
                 Assert.Equal(0, device.Holding(103));
@@ -230,12 +204,12 @@ namespace SellaVio.Tests
                 Assert.Equal("5", Ui.Text(f, "textBox_AO0P2P_SlaveAddr"));
                 Assert.Equal("CH2", Ui.Text(f, "comboBox_AO0P2P_CH"));
                 Assert.False(Check(f, "checkBox_AO1P2P_En").Checked);
-                SetText(f, "textBox_AO0P2P_SlaveAddr", "9");
+                Set(f, "textBox_AO0P2P_SlaveAddr", "9");
                 Check(f, "checkBox_AO1P2P_En").Checked = true;
                 Ui.Click(f, "button_AOP2P_Write");
                 Assert.Equal(9, device.Holding(9097));
                 Assert.Equal(1, device.Holding(9099));
-                SetText(f, "textBox_AO0P2P_SlaveAddr", "");
+                Set(f, "textBox_AO0P2P_SlaveAddr", "");
                 Ui.Click(f, "button_AOP2P_Read");
                 Assert.Equal("9", Ui.Text(f, "textBox_AO0P2P_SlaveAddr"));
             }, "fz4021");
@@ -247,7 +221,7 @@ namespace SellaVio.Tests
             On("FZ4021_CFG", (device, main, f) =>
             {
                 Assert.Equal("30", Ui.Text(f, "textBox_ReportRate"));
-                SetText(f, "textBox_ReportRate", "0");
+                Set(f, "textBox_ReportRate", "0");
                 Ui.Click(f, "button_WriteSample");
                 Assert.Equal(1, device.Holding(1201));
                 Ui.Click(f, "button_ReadSample");
@@ -265,7 +239,7 @@ namespace SellaVio.Tests
                 Select(f, "comboBox_AICFG_Ch", 1);
                 Assert.Equal("0.000", Ui.Text(f, "textBox_rangeL"));
                 Assert.Equal("100.000", Ui.Text(f, "textBox_rangeH"));
-                SetText(f, "textBox_rangeH", "50");
+                Set(f, "textBox_rangeH", "50");
                 Ui.Click(f, "button_writeRange");
                 Assert.Equal(14920, device.Holding(9020));   // k = 50/65535 as float, high word
                 Assert.Equal(14720, device.Holding(9016));   // CH1 untouched
@@ -285,11 +259,11 @@ namespace SellaVio.Tests
                 Assert.Equal("19.000", Ui.Text(f, "textBox_almH"));
                 Assert.Equal("4.500", Ui.Text(f, "textBox_almL"));
                 Check(f, "checkBox_almHEn").Checked = true;
-                SetText(f, "textBox_almH", "25");
+                Set(f, "textBox_almH", "25");
                 Ui.Click(f, "button_writeAlm");
                 Assert.Equal(7, device.Holding(9032));
                 Assert.Equal(16840, device.Holding(9035));
-                SetText(f, "textBox_almH", "");
+                Set(f, "textBox_almH", "");
                 Ui.Click(f, "button_readAlm");
                 Assert.Equal("25.000", Ui.Text(f, "textBox_almH"));
             }, "fz4021");
@@ -355,7 +329,7 @@ namespace SellaVio.Tests
             {
                 Assert.False(Ui.Find<GroupBox>(f, "groupBox_AOP2P").Enabled);
                 Assert.Equal("300", Ui.Text(f, "textBox_ReportRate"));
-                SetText(f, "textBox_ReportRate", "600");
+                Set(f, "textBox_ReportRate", "600");
                 Ui.Click(f, "button_WriteSample");
                 Assert.Equal(600, device.Holding(1601));
                 Assert.Equal(30, device.Holding(1201));
@@ -418,10 +392,10 @@ namespace SellaVio.Tests
             On("FZ4050V2_CFG", (device, main, f) =>
             {
                 Assert.Equal("45", Ui.Text(f, "textBox_FZ4050V2_report_interval"));
-                SetText(f, "textBox_FZ4050V2_report_interval", "90");
+                Set(f, "textBox_FZ4050V2_report_interval", "90");
                 Ui.Click(f, "button_FZ4050V2_WriteNBCfg");
                 Assert.Equal(90, device.Holding(1201));
-                SetText(f, "textBox_FZ4050V2_report_interval", "");
+                Set(f, "textBox_FZ4050V2_report_interval", "");
                 Ui.Click(f, "button_FZ4050V2_ReadNBCfg");
                 Assert.Equal("90", Ui.Text(f, "textBox_FZ4050V2_report_interval"));
             }, "fz4050v2");
@@ -448,10 +422,10 @@ namespace SellaVio.Tests
             On("FZ4055_CFG", (device, main, f) =>
             {
                 Assert.Equal("300", Ui.Text(f, "textBox_FZ4055CFG_report_interval"));
-                SetText(f, "textBox_FZ4055CFG_report_interval", "60");
+                Set(f, "textBox_FZ4055CFG_report_interval", "60");
                 Ui.Click(f, "button_FZ4055CFG_WriteRF");
                 Assert.Equal(60, device.Holding(1601));
-                SetText(f, "textBox_FZ4055CFG_report_interval", "");
+                Set(f, "textBox_FZ4055CFG_report_interval", "");
                 Ui.Click(f, "button_FZ4055CFG_ReadRF");
                 Assert.Equal("60", Ui.Text(f, "textBox_FZ4055CFG_report_interval"));
             }, "fz4055");
@@ -533,13 +507,13 @@ namespace SellaVio.Tests
                 Assert.Equal("100", Ui.Text(f, "textBox_DCnt_ClrLimit"));
                 Assert.Equal("5", Ui.Text(f, "textBox_DCnt_ClrDelay"));
                 Select(f, "comboBox_DCnt_ClrMode", 2);
-                SetText(f, "textBox_DCnt_ClrLimit", "200");
-                SetText(f, "textBox_DCnt_ClrDelay", "7");
+                Set(f, "textBox_DCnt_ClrLimit", "200");
+                Set(f, "textBox_DCnt_ClrDelay", "7");
                 Ui.Click(f, "button_DCnt_Clr_Set");
                 Assert.Equal(2, device.Holding(9010));
                 Assert.Equal(200, device.Holding(9011));
                 Assert.Equal(7, device.Holding(9012));
-                SetText(f, "textBox_DCnt_ClrLimit", "");
+                Set(f, "textBox_DCnt_ClrLimit", "");
                 Ui.Click(f, "button_DCnt_Clr_Read");
                 Assert.Equal("200", Ui.Text(f, "textBox_DCnt_ClrLimit"));
             }, "fz4080");
@@ -552,12 +526,12 @@ namespace SellaVio.Tests
             {
                 Assert.Equal("2.500", Ui.Text(f, "textBox_DCnt_Rate"));
                 Assert.Equal("2", Ui.Text(f, "comboBox_DCnt_Dot"));
-                SetText(f, "textBox_DCnt_Rate", "1.25");
+                Set(f, "textBox_DCnt_Rate", "1.25");
                 Select(f, "comboBox_DCnt_Dot", 3);
                 Ui.Click(f, "button_DCnt_Rate_Set");
                 Assert.Equal(16288, device.Holding(9013));   // 1.25f high word
                 Assert.Equal(3, device.Holding(9015));
-                SetText(f, "textBox_DCnt_Rate", "");
+                Set(f, "textBox_DCnt_Rate", "");
                 Ui.Click(f, "button_DCnt_Rate_Read");
                 Assert.Equal("1.250", Ui.Text(f, "textBox_DCnt_Rate"));
             }, "fz4080");
@@ -569,10 +543,10 @@ namespace SellaVio.Tests
             On("FZ4080_CFG", (device, main, f) =>
             {
                 Assert.Equal("60", Ui.Text(f, "textBox_DCnt_Pulse"));
-                SetText(f, "textBox_DCnt_Pulse", "120");
+                Set(f, "textBox_DCnt_Pulse", "120");
                 Ui.Click(f, "button_DCnt_Pulse_Write");
                 Assert.Equal(120, device.Holding(9016));
-                SetText(f, "textBox_DCnt_Pulse", "");
+                Set(f, "textBox_DCnt_Pulse", "");
                 Ui.Click(f, "button_DCnt_Pulse_Read");
                 Assert.Equal("120", Ui.Text(f, "textBox_DCnt_Pulse"));
             }, "fz4080");
@@ -629,7 +603,7 @@ namespace SellaVio.Tests
             On("FZ4080SP01_CFG", (device, main, f) =>
             {
                 Assert.Equal("90", Ui.Text(f, "textBox_FZ4080_report_interval"));
-                SetText(f, "textBox_FZ4080_report_interval", "0");
+                Set(f, "textBox_FZ4080_report_interval", "0");
                 Ui.Click(f, "button_FZ4080_WriteNBCfg");
                 Assert.Equal(1, device.Holding(1201));
                 Ui.Click(f, "button_FZ4080_ReadNBCfg");
@@ -671,12 +645,12 @@ namespace SellaVio.Tests
                 Assert.Equal("1.0000", Ui.Text(f, "textBox_HCal_a"));
                 Assert.Equal("-2.5000", Ui.Text(f, "textBox_HCal_b"));
                 Assert.Equal("-0.5000", Ui.Text(f, "textBox_TCal_b"));
-                SetText(f, "textBox_HCal_b", "1.5");
-                SetText(f, "textBox_TCal_a", "1.25");
+                Set(f, "textBox_HCal_b", "1.5");
+                Set(f, "textBox_TCal_a", "1.25");
                 Ui.Click(f, "button_HTCal_W");
                 Assert.Equal(16320, device.Holding(0x233E));   // 1.5f high word
                 Assert.Equal(16288, device.Holding(0x2340));   // 1.25f high word
-                SetText(f, "textBox_HCal_b", "");
+                Set(f, "textBox_HCal_b", "");
                 Ui.Click(f, "button_HTCal_R");
                 Assert.Equal("1.5000", Ui.Text(f, "textBox_HCal_b"));
                 Assert.Equal("1.2500", Ui.Text(f, "textBox_TCal_a"));
@@ -789,10 +763,10 @@ namespace SellaVio.Tests
             On("FZ605_CFG", (device, main, f) =>
             {
                 Assert.Equal("15", Ui.Text(f, "textBox_report_interval"));
-                SetText(f, "textBox_report_interval", "120");
+                Set(f, "textBox_report_interval", "120");
                 Ui.Click(f, "button_RFsample_write");
                 Assert.Equal(120, device.Holding(0x0641));
-                SetText(f, "textBox_report_interval", "");
+                Set(f, "textBox_report_interval", "");
                 Ui.Click(f, "button_RFsample_read");
                 Assert.Equal("120", Ui.Text(f, "textBox_report_interval"));
             }, "fz605");
@@ -828,10 +802,10 @@ namespace SellaVio.Tests
             {
                 Assert.Equal("1.0000", Ui.Text(f, "textBox_TCal_a"));
                 Assert.Equal("-0.5000", Ui.Text(f, "textBox_TCal_b"));
-                SetText(f, "textBox_TCal_b", "0.25");
+                Set(f, "textBox_TCal_b", "0.25");
                 Ui.Click(f, "button_HTCal_W");
                 Assert.Equal(16000, device.Holding(9007));   // 0.25f high word
-                SetText(f, "textBox_TCal_b", "");
+                Set(f, "textBox_TCal_b", "");
                 Ui.Click(f, "button_HTCal_R");
                 Assert.Equal("0.2500", Ui.Text(f, "textBox_TCal_b"));
             }, "fz790");
@@ -895,12 +869,12 @@ namespace SellaVio.Tests
             {
                 Assert.Equal("10", Ui.Text(f, "textBox_AOMin"));
                 Assert.Equal("90", Ui.Text(f, "textBox_AOMax"));
-                SetText(f, "textBox_AOMin", "20");
-                SetText(f, "textBox_AOMax", "80");
+                Set(f, "textBox_AOMin", "20");
+                Set(f, "textBox_AOMax", "80");
                 Ui.Click(f, "button_AOM_Write");
                 Assert.Equal(13107, device.Holding(9021));
                 Assert.Equal(52428, device.Holding(9022));
-                SetText(f, "textBox_AOMin", "");
+                Set(f, "textBox_AOMin", "");
                 Ui.Click(f, "button_AOM_Read");
                 Assert.Equal("20", Ui.Text(f, "textBox_AOMin"));
                 Assert.Equal("80", Ui.Text(f, "textBox_AOMax"));
@@ -912,10 +886,10 @@ namespace SellaVio.Tests
         {
             On("FZ790_CFG", (device, main, f) =>
             {
-                SetText(f, "textBox_AOMax", "150");
+                Set(f, "textBox_AOMax", "150");
                 Ui.Click(f, "button_AOM_Write");
-                SetText(f, "textBox_AOMax", "90");
-                SetText(f, "textBox_AOMin", "-5");
+                Set(f, "textBox_AOMax", "90");
+                Set(f, "textBox_AOMin", "-5");
                 Ui.Click(f, "button_AOM_Write");
                 Assert.Equal(new[] { "有效范围1-100%", "有效范围0-99%" }, Ui.Messages);
                 Assert.Equal(6553, device.Holding(9021));
@@ -983,7 +957,7 @@ namespace SellaVio.Tests
                 Assert.Equal(1, Ui.Find<ComboBox>(f, "comboBox_fan_mode").SelectedIndex);
                 Assert.Equal("40", Ui.Text(f, "comboBox_fan_onTemp"));
                 Assert.Equal("30", Ui.Text(f, "comboBox_fan_offTemp"));
-                SetText(f, "textBox_fan_NominalRPM", "2500");
+                Set(f, "textBox_fan_NominalRPM", "2500");
                 Select(f, "comboBox_fan_mode", 0);
                 Select(f, "comboBox_fan_onTemp", 0);
                 Select(f, "comboBox_fan_offTemp", 25);
@@ -992,7 +966,7 @@ namespace SellaVio.Tests
                 Assert.Equal(0, device.Holding(8416));
                 Assert.Equal(500, device.Holding(8417));
                 Assert.Equal(450, device.Holding(8418));
-                SetText(f, "textBox_fan_NominalRPM", "");
+                Set(f, "textBox_fan_NominalRPM", "");
                 Ui.Click(f, "button_fan_read");
                 Assert.Equal("2500", Ui.Text(f, "textBox_fan_NominalRPM"));
                 Assert.Equal("45", Ui.Text(f, "comboBox_fan_offTemp"));
@@ -1013,13 +987,13 @@ namespace SellaVio.Tests
                 Assert.True(Check(f, "checkBox_dc0_almEn_overvolt").Checked);
                 Assert.Equal("20%", Ui.Text(f, "comboBox_dc_overvolt"));
                 Select(f, "comboBox_dc_nominalVolt", 0);
-                SetText(f, "textBox_hall_span", "1.001");
+                Set(f, "textBox_hall_span", "1.001");
                 Select(f, "comboBox_dc_overcurr", 0);
                 Ui.Click(f, "button_dc_write");
                 Assert.Equal(24, device.Holding(8258));
                 Assert.Equal(1001, device.Holding(8261));
                 Assert.Equal(50, device.Holding(8293));
-                SetText(f, "textBox_hall_span", "");
+                Set(f, "textBox_hall_span", "");
                 Ui.Click(f, "button_dc_read");
                 Assert.Equal("1.001", Ui.Text(f, "textBox_hall_span"));
             }, "fz791");
@@ -1038,12 +1012,12 @@ namespace SellaVio.Tests
                 Assert.Equal("40%", Ui.Text(f, "comboBox_ac_overcurr"));
                 Check(f, "checkBox_ac1_enable").Checked = false;
                 Select(f, "comboBox_ac_nominalVolt", 0);
-                SetText(f, "textBox_ct_span", "3.5");
+                Set(f, "textBox_ct_span", "3.5");
                 Ui.Click(f, "button2");
                 Assert.Equal(0, device.Holding(8321));
                 Assert.Equal(220, device.Holding(8322));
                 Assert.Equal(35, device.Holding(8325));
-                SetText(f, "textBox_ct_span", "");
+                Set(f, "textBox_ct_span", "");
                 Ui.Click(f, "button1");
                 Assert.Equal("3.5", Ui.Text(f, "textBox_ct_span"));
             }, "fz791");
@@ -1087,7 +1061,7 @@ namespace SellaVio.Tests
                     Select(cal, "comboBox_dv_ch", 1);
                     Ui.Click(cal, "button_dv_zero");
                     Assert.Equal(1, device.Holding(8284));
-                    SetText(cal, "textBox_dv_refVal", "1.15");
+                    Set(cal, "textBox_dv_refVal", "1.15");
                     Ui.Click(cal, "button_dv_full");
                     Assert.Equal(115, device.Holding(8285));
                     Select(cal, "comboBox_di_ch", 1);
@@ -1101,7 +1075,7 @@ namespace SellaVio.Tests
                     Assert.Equal(22990, device.Holding(8349));
                     Ui.Click(cal, "button_ai_start");
                     Assert.Equal(0, device.Holding(8350));
-                    SetText(cal, "textBox_ai_refVal", "1.003");
+                    Set(cal, "textBox_ai_refVal", "1.003");
                     Ui.Click(cal, "button_ai_cal");
                     Assert.Equal(1003, device.Holding(8351));
                     Assert.Equal(8, Ui.Messages.Count);

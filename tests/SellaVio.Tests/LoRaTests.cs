@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using Xunit;
+using static SellaVio.Tests.Ui;
 
 namespace SellaVio.Tests
 {
@@ -9,11 +10,6 @@ namespace SellaVio.Tests
     /// </summary>
     public class LoRaTests
     {
-        static ComboBox Combo(Form f, string name)
-        {
-            return Ui.Find<ComboBox>(f, name);
-        }
-
         static ListView Nodes(Form f)
         {
             return Ui.Find<ListView>(f, "listView_RFMgt");

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Xunit;
+using static SellaVio.Tests.Ui;
 
 namespace SellaVio.Tests
 {
@@ -10,28 +11,9 @@ namespace SellaVio.Tests
     /// </summary>
     public class ModbusMembers1Tests
     {
-        static void On(string profile, string form, Action<DeviceStub, Form_Main, Form> act, int slave = 1)
+        static void On(string profile, string form, Action<DeviceStub, Form_Main, Form> act)
         {
-            using (var device = new DeviceStub(profile))
-            {
-                Ui.Run(() =>
-                {
-                    Form_Main main = Ui.Connect(device, slave);
-                    bool shown = false;
-                    Ui.Open(main, form, f => { shown = true; act(device, main, f); });
-                    Assert.True(shown, form + " did not open: " + string.Join(" ", Ui.Messages));
-                });
-            }
-        }
-
-        static CheckBox Check(Form f, string name)
-        {
-            return Ui.Find<CheckBox>(f, name);
-        }
-
-        static void SetText(Form f, string name, string text)
-        {
-            Ui.Find<Control>(f, name).Text = text;
+            Ui.On(form, act, profile);
         }
 
         [Fact]
@@ -42,11 +24,11 @@ namespace SellaVio.Tests
                 Assert.Equal("12830005", Ui.Text(f, "textBox_MID"));
                 Assert.Equal(new DateTime(2025, 3, 14, 10, 20, 30), Ui.Find<DateTimePicker>(f, "dateTimePicker_Prodate").Value);
 
-                SetText(f, "textBox_MID", "12830042");
+                Set(f, "textBox_MID", "12830042");
                 Ui.Click(f, "button_ManuSetMID");
                 Assert.Equal(0x1283, device.Holding(1015));
                 Assert.Equal(0x0042, device.Holding(1016));
-                SetText(f, "textBox_MID", "");
+                Set(f, "textBox_MID", "");
                 Ui.Click(f, "button_RdMID");
                 Assert.Equal("12830042", Ui.Text(f, "textBox_MID"));
 
@@ -82,12 +64,12 @@ namespace SellaVio.Tests
                 Assert.True(Check(f, "checkBox_t_l_en").Checked);
                 Assert.Equal("-20", Ui.Text(f, "textBox_t_l"));
 
-                SetText(f, "textBox_h_h", "75");
+                Set(f, "textBox_h_h", "75");
                 Check(f, "checkBox_t_l_en").Checked = false;
                 Ui.Click(f, "button160");
                 Assert.Equal(750, device.Holding(0xC9));
                 Assert.Equal(0, device.Holding(0xCE));
-                SetText(f, "textBox_h_h", "");
+                Set(f, "textBox_h_h", "");
                 Check(f, "checkBox_t_l_en").Checked = true;
                 Ui.Click(f, "button63");
                 Assert.Equal("75", Ui.Text(f, "textBox_h_h"));
@@ -111,17 +93,17 @@ namespace SellaVio.Tests
                 Assert.Equal("-0.5000", Ui.Text(f, "textBox_HCal_b"));
                 Assert.Equal("0.3000", Ui.Text(f, "textBox_TCal_b"));
 
-                SetText(f, "textBox_t_h", "50");
+                Set(f, "textBox_t_h", "50");
                 Ui.Click(f, "button_t_h");
                 Assert.Equal(500, device.Holding(0xCD));
                 Check(f, "checkBox16").Checked = false;
                 Ui.Click(f, "button157");
                 Assert.Equal(0, device.Holding(0xD0));
-                SetText(f, "textBox_TCal_a", "1.05");
+                Set(f, "textBox_TCal_a", "1.05");
                 Ui.Click(f, "button9");
                 Assert.Equal(0x3F86, device.Holding(0xC4));
-                SetText(f, "textBox_TCal_a", "");
-                SetText(f, "textBox_t_h", "");
+                Set(f, "textBox_TCal_a", "");
+                Set(f, "textBox_t_h", "");
                 Ui.Click(f, "button_HTCal_R");
                 Ui.Click(f, "button113");
                 Ui.Click(f, "button156");
@@ -145,14 +127,14 @@ namespace SellaVio.Tests
                 Assert.Equal("0.9800", Ui.Text(f, "textBox_TCal_a"));
 
                 Check(f, "checkBox_h_l_en").Checked = true;
-                SetText(f, "textBox_h_l", "15");
+                Set(f, "textBox_h_l", "15");
                 Ui.Click(f, "button_h_h");
                 Assert.Equal(1, device.Holding(0xCA));
                 Assert.Equal(150, device.Holding(0xCB));
-                SetText(f, "textBox_HCal_b", "-1.5");
+                Set(f, "textBox_HCal_b", "-1.5");
                 Ui.Click(f, "button9");
-                SetText(f, "textBox_h_l", "");
-                SetText(f, "textBox_HCal_b", "");
+                Set(f, "textBox_h_l", "");
+                Set(f, "textBox_HCal_b", "");
                 Ui.Click(f, "button155");
                 Ui.Click(f, "button_HTCal_R");
                 Assert.Equal("15", Ui.Text(f, "textBox_h_l"));
@@ -184,22 +166,22 @@ namespace SellaVio.Tests
                 Assert.Equal("通讯成功", main.stsStatus.Text);
 
                 // FW below 4: the alarm writes also set the hysteresis.
-                SetText(f, "textBox69", "40");
+                Set(f, "textBox69", "40");
                 Ui.Click(f, "button65");
                 Assert.Equal(400, device.Holding(0xCD));
                 Assert.Equal(3, device.Holding(0xD5));
                 Ui.Find<ComboBox>(f, "comboBox14").SelectedIndex = 6;
                 Ui.Click(f, "button69");
                 Assert.Equal(6, device.Holding(0xD8));
-                SetText(f, "textBox71", "15900001111");
+                Set(f, "textBox71", "15900001111");
                 Check(f, "checkBox12").Checked = true;
                 Ui.Click(f, "button86");
                 Assert.Equal(1, device.Holding(0xE1));
                 Ui.Click(f, "button88");
                 Assert.Equal(2, device.Holding(0xDB));
 
-                SetText(f, "textBox69", "");
-                SetText(f, "textBox71", "");
+                Set(f, "textBox69", "");
+                Set(f, "textBox71", "");
                 Check(f, "checkBox12").Checked = false;
                 Ui.Click(f, "button66");
                 Ui.Click(f, "button70");
@@ -244,11 +226,12 @@ namespace SellaVio.Tests
         [Fact]
         public void FZ4015_FailedTypeRead_ShowsNoType()
         {
-            On("fz4015", "FZ4015_CFG", (device, main, f) =>
+            // No device answers at address 2.
+            Ui.On("FZ4015_CFG", main => main.g_ID = 2, (device, main, f) =>
             {
                 Assert.Equal(-1, Ui.Find<ComboBox>(f, "comboBox11").SelectedIndex);
                 Assert.Equal("通讯超时", main.bs.modbusStatus);
-            }, 2);
+            }, "fz4015");
         }
     }
 }

@@ -1,9 +1,9 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static SellaVio.Tests.Ui;
 
 namespace SellaVio.Tests
 {
@@ -13,11 +13,6 @@ namespace SellaVio.Tests
     /// </summary>
     public class ModbusMembers2Tests
     {
-        static void Select(Form f, string combo, int index)
-        {
-            Ui.Find<ComboBox>(f, combo).SelectedIndex = index;
-        }
-
         static void Check(Form f, string box, bool value)
         {
             Ui.Find<CheckBox>(f, box).Checked = value;
@@ -31,39 +26,6 @@ namespace SellaVio.Tests
         static bool Checked(Form f, string box)
         {
             return Ui.Find<CheckBox>(f, box).Checked;
-        }
-
-        /// <summary>
-        /// Ui.Open for a form whose Load calls Application.DoEvents() (FZ112): the opening timer
-        /// ticks inside those DoEvents too, so act waits until Load has returned.
-        /// </summary>
-        static void OpenLoaded(Form_Main main, string formName, Action<Form> act)
-        {
-            Exception error = null;
-            bool ran = false;
-            var once = new System.Windows.Forms.Timer { Interval = 50 };
-            once.Tick += (s, e) =>
-            {
-                Form dlg = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.GetType().Name == formName && x.Visible);
-                if (dlg == null || new StackTrace().GetFrames().Any(fr => fr.GetMethod().Name == formName + "_Load"))
-                {
-                    return;
-                }
-                once.Stop();
-                ran = true;
-                try { act(dlg); }
-                catch (Exception ex) { error = ex; }
-                dlg.Close();
-            };
-            Ui.Find<ComboBox>(main, "comboBox_Form").SelectedItem = formName;
-            once.Start();
-            Ui.Click(main, "button_Open");
-            once.Stop();
-            if (error != null)
-            {
-                throw new Exception(error.Message, error);
-            }
-            Assert.True(ran, formName + " did not open: " + string.Join(" | ", Ui.Messages));
         }
 
         [Fact]
@@ -557,7 +519,7 @@ namespace SellaVio.Tests
                 Ui.Run(() =>
                 {
                     Form_Main main = Ui.Connect(device);
-                    OpenLoaded(main, "FZ112_CFG", f =>
+                    Ui.Open(main, "FZ112_CFG", f =>
                     {
                         Assert.True(Checked(f, "CheckBox_FZ112CFG_CH_En0"));
                         Assert.Equal(1, Index(f, "comboBox_FZ112CFG_CH_RW0"));
@@ -605,7 +567,7 @@ namespace SellaVio.Tests
                 Ui.Run(() =>
                 {
                     Form_Main main = Ui.Connect(device);
-                    OpenLoaded(main, "FZ112_CFG", f =>
+                    Ui.Open(main, "FZ112_CFG", f =>
                     {
                         Ui.Answer = DialogResult.Yes;
                         Ui.Click(f, "button_FZ112CFG_P2P_DELETEAll");

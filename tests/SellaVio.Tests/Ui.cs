@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -93,6 +94,57 @@ namespace SellaVio.Tests
             Find<Button>(parent, name).PerformClick();
         }
 
+        /// <summary>Starts a stand-in with the profiles, connects Form_Main, opens form and runs act on it.</summary>
+        public static void On(string form, Action<DeviceStub, Form_Main, Form> act, params string[] profiles)
+        {
+            On(form, main => { }, act, profiles);
+        }
+
+        /// <summary>As On, with setup run on Form_Main after connecting and before opening.</summary>
+        public static void On(string form, Action<Form_Main> setup, Action<DeviceStub, Form_Main, Form> act, params string[] profiles)
+        {
+            using (var device = new DeviceStub(profiles))
+            {
+                Run(() =>
+                {
+                    Form_Main main = Connect(device);
+                    setup(main);
+                    Open(main, form, f => act(device, main, f));
+                });
+            }
+        }
+
+        public static ComboBox Combo(Control f, string name)
+        {
+            return Find<ComboBox>(f, name);
+        }
+
+        public static CheckBox Check(Control f, string name)
+        {
+            return Find<CheckBox>(f, name);
+        }
+
+        public static void Set(Control f, string name, string text)
+        {
+            Find<Control>(f, name).Text = text;
+        }
+
+        public static void Select(Control f, string name, int index)
+        {
+            Find<ComboBox>(f, name).SelectedIndex = index;
+        }
+
+        /// <summary>count holding registers of the stand-in from start.</summary>
+        public static int[] Regs(DeviceStub device, int start, int count)
+        {
+            int[] r = new int[count];
+            for (int i = 0; i < count; i++)
+            {
+                r[i] = device.Holding(start + i);
+            }
+            return r;
+        }
+
         /// <summary>
         /// Opens a device form with the main window's Open button (or a tool form with its button),
         /// runs act on it once it shows, then closes it.
@@ -119,7 +171,8 @@ namespace SellaVio.Tests
             once.Tick += (s, e) =>
             {
                 Form dlg = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == formName && f.Visible);
-                if (dlg == null)
+                // A Load that pumps messages (Application.DoEvents) is not over yet: wait for it.
+                if (dlg == null || new StackTrace().GetFrames().Any(fr => fr.GetMethod().Name == formName + "_Load"))
                 {
                     return;
                 }
