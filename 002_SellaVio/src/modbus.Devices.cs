@@ -311,12 +311,21 @@ namespace SellaVio
             return true;
         }
 
-        private bool ReadSigned(byte Slave_Address, UInt16 addr, ref int v)
+        private bool ReadOne(byte Slave_Address, UInt16 addr, ref UInt16 v)
         {
             UInt16[] regs = new UInt16[1];
             if (!Read_Holding_Registers(Slave_Address, addr, 1, ref regs))
                 return false;
-            v = (short)regs[0];
+            v = regs[0];
+            return true;
+        }
+
+        private bool ReadSigned(byte Slave_Address, UInt16 addr, ref int v)
+        {
+            UInt16 r = 0;
+            if (!ReadOne(Slave_Address, addr, ref r))
+                return false;
+            v = (short)r;
             return true;
         }
 

@@ -33,36 +33,32 @@ namespace SellaVio
 
         public bool WriteACStartSearch(byte Slave_Address, ushort brand)
         {
-            return Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_FZ720_AC_SEARCH, 1, new ushort[] { brand });
+            return WriteOne(Slave_Address, REGISTER_ADDRESS_FZ720_AC_SEARCH, brand);
         }
 
         public bool WriteACStopSearch(byte Slave_Address, int confirm)
         {
-            return Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_FZ720_AC_SEARCH_STOP, 1, new ushort[] { (ushort)confirm });
+            return WriteOne(Slave_Address, REGISTER_ADDRESS_FZ720_AC_SEARCH_STOP, confirm);
         }
 
         public bool ReadACType(byte Slave_Address, ref ushort type)
         {
-            ushort[] regs = new ushort[1];
-            if (!Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_FZ720_AC_TYPE, 1, ref regs))
-                return false;
-            type = regs[0];
-            return true;
+            return ReadOne(Slave_Address, REGISTER_ADDRESS_FZ720_AC_TYPE, ref type);
         }
 
         public bool WriteACType(byte Slave_Address, ushort type)
         {
-            return Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_FZ720_AC_TYPE, 1, new ushort[] { type });
+            return WriteOne(Slave_Address, REGISTER_ADDRESS_FZ720_AC_TYPE, type);
         }
 
         public bool WriteIRSend(byte Slave_Address, byte code)
         {
-            return Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_FZ720_IR_SEND, 1, new ushort[] { code });
+            return WriteOne(Slave_Address, REGISTER_ADDRESS_FZ720_IR_SEND, code);
         }
 
         public bool WriteIRStudy(byte Slave_Address, byte code)
         {
-            return Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_FZ720_IR_STUDY, 1, new ushort[] { code });
+            return WriteOne(Slave_Address, REGISTER_ADDRESS_FZ720_IR_STUDY, code);
         }
 
         /// <summary>
@@ -106,7 +102,7 @@ namespace SellaVio
 
         public bool WriteACAutoStartEn(byte Slave_Address, bool en)
         {
-            return Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_FZ720_AC_AUTOSTART, 1, new ushort[] { (ushort)(en ? 1 : 0) });
+            return WriteOne(Slave_Address, REGISTER_ADDRESS_FZ720_AC_AUTOSTART, en ? 1 : 0);
         }
 
         public bool ReadBSEn(byte Slave_Address, ref bool en)
@@ -120,7 +116,7 @@ namespace SellaVio
 
         public bool WriteBSEn(byte Slave_Address, bool en)
         {
-            return Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_FZ720_BS_EN, 1, new ushort[] { (ushort)(en ? 1 : 0) });
+            return WriteOne(Slave_Address, REGISTER_ADDRESS_FZ720_BS_EN, en ? 1 : 0);
         }
 
         public bool ReadACAutoReSendEn(byte Slave_Address, ref bool en)
@@ -134,7 +130,7 @@ namespace SellaVio
 
         public bool WriteACAutoReSendEn(byte Slave_Address, bool en)
         {
-            return Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_FZ720_AC_RESEND, 1, new ushort[] { (ushort)(en ? 1 : 0) });
+            return WriteOne(Slave_Address, REGISTER_ADDRESS_FZ720_AC_RESEND, en ? 1 : 0);
         }
 
         /// <summary>Temperatures in ℃, stored in tenths: 25 ℃ is 250.</summary>
@@ -223,7 +219,7 @@ namespace SellaVio
 
         public bool WriteACOffCurrent(byte Slave_Address, float current)
         {
-            return Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_FZ720_AC_OFFCURRENT, 1, new ushort[] { (ushort)Math.Round(current * 10) });
+            return WriteOne(Slave_Address, REGISTER_ADDRESS_FZ720_AC_OFFCURRENT, (ushort)Math.Round(current * 10));
         }
 
         /// <summary>chs channels of CT current in amps (stored in tenths) into ct[0..chs-1].</summary>
@@ -239,11 +235,7 @@ namespace SellaVio
 
         public bool ReadCTCode(byte Slave_Address, ref ushort code)
         {
-            ushort[] regs = new ushort[1];
-            if (!Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_FZ720_CT_CODE, 1, ref regs))
-                return false;
-            code = regs[0];
-            return true;
+            return ReadOne(Slave_Address, REGISTER_ADDRESS_FZ720_CT_CODE, ref code);
         }
 
         /// <summary>k and b as floats, each high word first and high byte first.</summary>
@@ -273,16 +265,12 @@ namespace SellaVio
 
         public bool FZ4014_ReadCTCode(byte Slave_Address, ref ushort code)
         {
-            ushort[] regs = new ushort[1];
-            if (!Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_FZ4014_CT_CODE, 1, ref regs))
-                return false;
-            code = regs[0];
-            return true;
+            return ReadOne(Slave_Address, REGISTER_ADDRESS_FZ4014_CT_CODE, ref code);
         }
 
         public bool FZ4014_WriteCTCal(byte Slave_Address, int mode)
         {
-            return Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_FZ4014_CT_CAL, 1, new ushort[] { (ushort)mode });
+            return WriteOne(Slave_Address, REGISTER_ADDRESS_FZ4014_CT_CAL, mode);
         }
 
         public bool FZ4014_ReadCTType(byte Slave_Address, ref byte type)
@@ -296,7 +284,7 @@ namespace SellaVio
 
         public bool FZ4014_WriteCTType(byte Slave_Address, byte type)
         {
-            return Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_FZ4014_CT_TYPE, 1, new ushort[] { type });
+            return WriteOne(Slave_Address, REGISTER_ADDRESS_FZ4014_CT_TYPE, type);
         }
 
         /****************** FZ780 AI / DO ******************/
@@ -323,18 +311,18 @@ namespace SellaVio
 
         public bool FZ780_StartAICal(byte Slave_Address, int ch)
         {
-            return Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_FZ780_AI_CAL, 1, new ushort[] { (ushort)((ch << 8) | 1) });
+            return WriteOne(Slave_Address, REGISTER_ADDRESS_FZ780_AI_CAL, (ch << 8) | 1);
         }
 
         public bool FZ780_EndAICal(byte Slave_Address, int ch)
         {
-            return Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_FZ780_AI_CAL, 1, new ushort[] { (ushort)(ch << 8) });
+            return WriteOne(Slave_Address, REGISTER_ADDRESS_FZ780_AI_CAL, ch << 8);
         }
 
         /// <summary>Older firmware: one channel, so the word is the mode alone.</summary>
         public bool FZ780_WriteAICal(byte Slave_Address, int mode)
         {
-            return Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_FZ780_AI_CAL, 1, new ushort[] { (ushort)mode });
+            return WriteOne(Slave_Address, REGISTER_ADDRESS_FZ780_AI_CAL, mode);
         }
 
         public bool FZ780_ReadDOSafety(byte Slave_Address, ref byte safety)
@@ -467,35 +455,27 @@ namespace SellaVio
 
         public bool FZ810_SetEMUCalInit(byte Slave_Address)
         {
-            return Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_FZ810_EMU_CALINIT, 1, new ushort[] { 1 });
+            return WriteOne(Slave_Address, REGISTER_ADDRESS_FZ810_EMU_CALINIT, 1);
         }
 
         public bool FZ810_SetEMUGP1(byte Slave_Address, ushort gp1)
         {
-            return Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_FZ810_EMU_GP1, 1, new ushort[] { gp1 });
+            return WriteOne(Slave_Address, REGISTER_ADDRESS_FZ810_EMU_GP1, gp1);
         }
 
         public bool FZ810_GetEMUGP1(byte Slave_Address, ref ushort gp1)
         {
-            ushort[] regs = new ushort[1];
-            if (!Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_FZ810_EMU_GP1, 1, ref regs))
-                return false;
-            gp1 = regs[0];
-            return true;
+            return ReadOne(Slave_Address, REGISTER_ADDRESS_FZ810_EMU_GP1, ref gp1);
         }
 
         public bool FZ810_SetEMUGPhs1(byte Slave_Address, ushort gphs1)
         {
-            return Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_FZ810_EMU_GPHS1, 1, new ushort[] { gphs1 });
+            return WriteOne(Slave_Address, REGISTER_ADDRESS_FZ810_EMU_GPHS1, gphs1);
         }
 
         public bool FZ810_GetEMUGPhs1(byte Slave_Address, ref ushort gphs1)
         {
-            ushort[] regs = new ushort[1];
-            if (!Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_FZ810_EMU_GPHS1, 1, ref regs))
-                return false;
-            gphs1 = regs[0];
-            return true;
+            return ReadOne(Slave_Address, REGISTER_ADDRESS_FZ810_EMU_GPHS1, ref gphs1);
         }
 
         public bool FZ810_SetEMUKRMS(byte Slave_Address, uint k)
@@ -603,7 +583,7 @@ namespace SellaVio
 
         public bool MB_Start(byte Slave_Address, bool run)
         {
-            return Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_FZ112_MB_EN, 1, new ushort[] { (ushort)(run ? 1 : 0) });
+            return WriteOne(Slave_Address, REGISTER_ADDRESS_FZ112_MB_EN, run ? 1 : 0);
         }
 
         /// <summary>
