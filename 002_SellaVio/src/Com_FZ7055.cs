@@ -3,8 +3,8 @@ using System;
 namespace SellaVio
 {
     /// <summary>
-    /// FZ7055/FZ7066 digital I/O module. Report intervals, DI settings, counter enables and DO
-    /// safety follow Com_FZ4055 (the counter enables widened to 16 bits). The DO timers and the
+    /// FZ7055/FZ7066 digital I/O module. Report intervals, DI settings and DO safety go through
+    /// Com_FZ4055; the counter enables use its register, widened to 16 bits. The DO timers and the
     /// RS485 bridge have no map in the sources; their registers are assumed below.
     /// DO timers: one block of 13 registers per channel: mode (0 manual, 1 auto), then for each of
     /// the 6 timers (enable &lt;&lt; 8 | action) and (hour &lt;&lt; 8 | minute), so that all 8 channels
@@ -13,12 +13,7 @@ namespace SellaVio
     /// </summary>
     public class Com_FZ7055
     {
-        private const UInt16 REGISTER_ADDRESS_DI_TYPE = 9000;
-        private const UInt16 REGISTER_ADDRESS_DI_LT = 9001;
         private const UInt16 REGISTER_ADDRESS_DCNT_EN = 9002;
-        private const UInt16 REGISTER_ADDRESS_DO_SAFTYVALUE = 9009;
-        private const UInt16 REGISTER_ADDRESS_NB_UPDATET = 1201;
-        private const UInt16 REGISTER_ADDRESS_ED_UPDATET = 1601;
         private const UInt16 REGISTER_ADDRESS_DOT = 9100;              // register assumed: no map in the sources
         private const UInt16 DOT_BLOCK_SIZE = 13;                      // register assumed: no map in the sources
         private const UInt16 REGISTER_ADDRESS_BRIDGE_EN = 9300;        // register assumed: no map in the sources
@@ -35,86 +30,44 @@ namespace SellaVio
 
         public bool FZ7055_ReadReportInterval(byte Slave_Address, ref int ReportInterval)
         {
-            UInt16[] u16bits = new UInt16[1];
-
-            if (!bs.Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_NB_UPDATET, 1, ref u16bits))
-            {
-                return false;
-            }
-            ReportInterval = u16bits[0];
-            return true;
+            return new Com_FZ4055(bs).FZ4055_ReadReportInterval(Slave_Address, ref ReportInterval);
         }
 
         public bool FZ7055_WriteReportInterval(byte Slave_Address, int ReportInterval)
         {
-            UInt16[] u16bits = new UInt16[1];
-
-            u16bits[0] = (UInt16)ReportInterval;
-            return bs.Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_NB_UPDATET, 1, u16bits);
+            return new Com_FZ4055(bs).FZ4055_WriteReportInterval(Slave_Address, ReportInterval);
         }
 
         public bool FZ7055_ReadReportInterval_Lora(byte Slave_Address, ref int ReportInterval)
         {
-            UInt16[] u16bits = new UInt16[1];
-
-            if (!bs.Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_ED_UPDATET, 1, ref u16bits))
-            {
-                return false;
-            }
-            ReportInterval = u16bits[0];
-            return true;
+            return new Com_FZ4055(bs).FZ4055_ReadReportInterval_Lora(Slave_Address, ref ReportInterval);
         }
 
         public bool FZ7055_WriteReportInterval_Lora(byte Slave_Address, int ReportInterval)
         {
-            UInt16[] u16bits = new UInt16[1];
-
-            u16bits[0] = (UInt16)ReportInterval;
-            return bs.Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_ED_UPDATET, 1, u16bits);
+            return new Com_FZ4055(bs).FZ4055_WriteReportInterval_Lora(Slave_Address, ReportInterval);
         }
 
         //read di type and filter time
         public bool FZ7055_ReadDICfg(byte Slave_Address, ref int DIType, ref int DIFT)
         {
-            UInt16[] u16bits = new UInt16[2];
-
-            if (!bs.Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_DI_TYPE, 2, ref u16bits))
-            {
-                return false;
-            }
-            DIType = u16bits[0];
-            DIFT = u16bits[1];
-            return true;
+            return new Com_FZ4055(bs).FZ4055_ReadDICfg(Slave_Address, ref DIType, ref DIFT);
         }
 
         public bool FZ7055_WriteDICfg(byte Slave_Address, int DIType, int DIFT)
         {
-            UInt16[] u16bits = new UInt16[2];
-
-            u16bits[0] = (UInt16)DIType;
-            u16bits[1] = (UInt16)DIFT;
-            return bs.Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_DI_TYPE, 2, u16bits);
+            return new Com_FZ4055(bs).FZ4055_WriteDICfg(Slave_Address, DIType, DIFT);
         }
 
         //read do safety value: 0 off, 1 on, 2 hold
         public bool FZ7055_ReadDOSafety(byte Slave_Address, ref int safety)
         {
-            UInt16[] u16bits = new UInt16[1];
-
-            if (!bs.Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_DO_SAFTYVALUE, 1, ref u16bits))
-            {
-                return false;
-            }
-            safety = (byte)u16bits[0];
-            return true;
+            return new Com_FZ4055(bs).FZ4055_ReadDOSafety(Slave_Address, ref safety);
         }
 
         public bool FZ7055_WriteDOSafety(byte Slave_Address, int safety)
         {
-            UInt16[] u16bits = new UInt16[1];
-
-            u16bits[0] = (UInt16)safety;
-            return bs.Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_DO_SAFTYVALUE, 1, u16bits);
+            return new Com_FZ4055(bs).FZ4055_WriteDOSafety(Slave_Address, safety);
         }
 
         //read counter enable: bit i = counter i, DCntEn holds 16 entries
