@@ -3,15 +3,11 @@ using System;
 namespace SellaVio
 {
     /// <summary>
-    /// FZ160 meter interface: COM1 settings, the clear-all command and eight meter blocks. It
-    /// follows the Com_FZ163 layout, with the CT ratio as a sixth register of each meter block.
+    /// FZ160 meter interface: COM1 settings and the clear-all command go through Com_FZ163; the
+    /// eight meter blocks follow its layout, with the CT ratio as a sixth register of each block.
     /// </summary>
     public class Com_FZ160
     {
-        private const UInt16 REGISTER_ADDRESS_RS1_BAUDRATE = 100;
-        private const UInt16 REGISTER_ADDRESS_RS1_PARITY = 101;
-        private const UInt16 REGISTER_ADDRESS_RS1_STOPBITS = 102;
-        private const UInt16 REGISTER_ADDRESS_P645_DEFAULT = 199;
         private const UInt16 REGISTER_ADDRESS_P645_EN = 201;
         private const UInt16 REGISTER_ADDRESS_P645_TYPE = 202;
         private const UInt16 REGISTER_ADDRESS_P645_ADDRESS = 203;
@@ -64,36 +60,19 @@ namespace SellaVio
         //读取当前com1 usart配置参数
         public bool ReadFZ160Com1Cfg(byte Slave_Address, ref byte BaudrateIndex, ref byte Parity, ref byte StopBits)
         {
-            UInt16[] data = new UInt16[3];
-
-            if (!bs.Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_RS1_BAUDRATE, 3, ref data))
-            {
-                return false;
-            }
-            BaudrateIndex = (byte)data[0];
-            Parity = (byte)data[1];
-            StopBits = (byte)data[2];
-            return true;
+            return new Com_FZ163(bs).ReadFZ163Com1Cfg(Slave_Address, ref BaudrateIndex, ref Parity, ref StopBits);
         }
 
         //设置com1 usart配置参数
         public bool WriteFZ160Com1Cfg(byte Slave_Address, byte BaudrateIndex, byte Parity, byte StopBits)
         {
-            UInt16[] data = new UInt16[3];
-
-            data[0] = BaudrateIndex;
-            data[1] = Parity;
-            data[2] = StopBits;
-            return bs.Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_RS1_BAUDRATE, 3, data);
+            return new Com_FZ163(bs).WriteFZ163Com1Cfg(Slave_Address, BaudrateIndex, Parity, StopBits);
         }
 
         //清除所有电表项
         public bool WriteFZ160Defaultg(byte Slave_Address)
         {
-            UInt16[] data = new UInt16[1];
-
-            data[0] = 1;
-            return bs.Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_P645_DEFAULT, 1, data);
+            return new Com_FZ163(bs).WriteFZ163Defaultg(Slave_Address);
         }
     }
 }

@@ -66,11 +66,7 @@ namespace SellaVio
         //设置计数值, ch 0..3
         public bool FZ4050SP04_WriteDCnt(byte Slave_Address, int ch, UInt32 DCnt)
         {
-            UInt16[] pData = new UInt16[2];
-
-            pData[0] = (UInt16)(DCnt >> 16);
-            pData[1] = (UInt16)(DCnt & 0xffff);
-            return bs.Preset_Multiple_Registers(Slave_Address, (UInt16)(REGISTER_ADDRESS_DCNT0 + ch * 2), 2, pData);
+            return new Com_FZ4050V2(bs).FZ4050_WriteDCnt(Slave_Address, ch, DCnt);
         }
     }
 }
