@@ -150,10 +150,16 @@ namespace SellaVio
             return g_ID_new;
         }
 
+        /// <summary>CPUs 0x88, 0xB0 and 0x1CC: the FW 7.x platform with the newer register set.</summary>
+        bool NewCpu
+        {
+            get { return g_CPU == 0x88 || g_CPU == 0xB0 || g_CPU == 0x1CC; }
+        }
+
         public uint GetMID()
         {
             uint mid = 0;
-            bool ok = (g_CPU == 0x88 || g_CPU == 0xB0 || g_CPU == 0x1CC) ? bs.ReadMID1(g_ID, ref mid) : bs.ReadMID(g_ID, ref mid);
+            bool ok = NewCpu ? bs.ReadMID1(g_ID, ref mid) : bs.ReadMID(g_ID, ref mid);
             return ok ? mid : 0;
         }
 
@@ -233,13 +239,12 @@ namespace SellaVio
         /// <summary>The device form the identity points at, where the code gives a rule.</summary>
         internal string SelectForm()
         {
-            bool newCpu = g_CPU == 0x88 || g_CPU == 0xB0 || g_CPU == 0x1CC;
             switch ((eFZBoardType)g_Board_Type)
             {
                 case eFZBoardType.FZ150:
-                    return g_SPVer == 0x10 ? "FZ150SP10_CFG" : newCpu ? "FZ150V2_CFG" : "FZ150_CFG";
+                    return g_SPVer == 0x10 ? "FZ150SP10_CFG" : NewCpu ? "FZ150V2_CFG" : "FZ150_CFG";
                 case eFZBoardType.FBox150:
-                    return newCpu ? "FBox150_CFGNew" : "FBox150_CFG";
+                    return NewCpu ? "FBox150_CFGNew" : "FBox150_CFG";
                 case eFZBoardType.FBox180:
                     return g_FWVer >= 7.0 ? "FBox180V2_CFG" : null;
                 case eFZBoardType.FZ180:
