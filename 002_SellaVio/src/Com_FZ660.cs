@@ -5,6 +5,7 @@ namespace SellaVio
     /// <summary>
     /// FZ660 wireless temperature/humidity sensor. Calibration, alarm and upload registers follow
     /// Com_FZ600NEW / Com_FZ603, and Com_FZ600NEW does the calibration and alarms; the
+    /// upload interval is kept in minutes on both links (the form offers up to 1440), the
     /// upload deltas are passed in tenths (50 = 5 %RH, 5 = 0.5 ℃).
     /// </summary>
     public class Com_FZ660
@@ -12,7 +13,7 @@ namespace SellaVio
         private const UInt16 REGISTER_ADDRESS_H_ALM_DELTA = 0x2332;
         private const UInt16 REGISTER_ADDRESS_CTM_TYPE = 0x234C;       // register assumed: no map in the sources
         private const UInt16 REGISTER_ADDRESS_NB_UPDATET = 0x04B1;
-        private const UInt16 REGISTER_ADDRESS_ED_UPDATET = 0x0641;
+        private const UInt16 REGISTER_ADDRESS_ED_UPDATET = 0x0641;     // register assumed: no map in the sources (minutes, as NB)
 
         private modbus bs;
 
@@ -45,48 +46,33 @@ namespace SellaVio
             return new Com_FZ600NEW(bs).FZ600NEW_WriteHTAlmCfg(Slave_Address, h_h, h_l, t_h, t_l, buffer_en);
         }
 
-        //LoRa: 上传间隔(分钟, 寄存器为秒) + 变化量(0.1单位)
+        //LoRa: 上传间隔(分钟, 原值, 同NB) + 变化量(0.1单位)
         public bool FZ660_ReadUpdateCfg1(byte Slave_Address, ref int update_t, ref int delta_h, ref int delta_t)
         {
-            UInt16[] temp = new UInt16[2];
-
-            if (!bs.Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_ED_UPDATET, 1, ref temp))
-            {
-                return false;
-            }
-            // 1..59 s report as 1 minute, as in Com_FZ600NEW.
-            if (temp[0] > 0 && temp[0] < 60) update_t = 1;
-            else update_t = temp[0] / 60;
-
-            if (!bs.Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_H_ALM_DELTA, 2, ref temp))
-            {
-                return false;
-            }
-            delta_h = temp[0];
-            delta_t = temp[1];
-            return true;
+            return ReadUpdateCfg(Slave_Address, REGISTER_ADDRESS_ED_UPDATET, ref update_t, ref delta_h, ref delta_t);
         }
 
         public bool FZ660_WriteUpdateCfg1(byte Slave_Address, int update_t, int delta_h, int delta_t)
         {
-            UInt16[] temp = new UInt16[2];
-
-            temp[0] = (UInt16)(update_t * 60);
-            if (!bs.Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_ED_UPDATET, 1, temp))
-            {
-                return false;
-            }
-            temp[0] = (UInt16)delta_h;
-            temp[1] = (UInt16)delta_t;
-            return bs.Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_H_ALM_DELTA, 2, temp);
+            return WriteUpdateCfg(Slave_Address, REGISTER_ADDRESS_ED_UPDATET, update_t, delta_h, delta_t);
         }
 
         //NB: 上传间隔(分钟, 原值) + 变化量(0.1单位)
         public bool FZ660_ReadUpdateCfg(byte Slave_Address, ref int update_t, ref int delta_h, ref int delta_t)
         {
+            return ReadUpdateCfg(Slave_Address, REGISTER_ADDRESS_NB_UPDATET, ref update_t, ref delta_h, ref delta_t);
+        }
+
+        public bool FZ660_WriteUpdateCfg(byte Slave_Address, int update_t, int delta_h, int delta_t)
+        {
+            return WriteUpdateCfg(Slave_Address, REGISTER_ADDRESS_NB_UPDATET, update_t, delta_h, delta_t);
+        }
+
+        private bool ReadUpdateCfg(byte Slave_Address, UInt16 updatet_register, ref int update_t, ref int delta_h, ref int delta_t)
+        {
             UInt16[] temp = new UInt16[2];
 
-            if (!bs.Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_NB_UPDATET, 1, ref temp))
+            if (!bs.Read_Holding_Registers(Slave_Address, updatet_register, 1, ref temp))
             {
                 return false;
             }
@@ -101,12 +87,12 @@ namespace SellaVio
             return true;
         }
 
-        public bool FZ660_WriteUpdateCfg(byte Slave_Address, int update_t, int delta_h, int delta_t)
+        private bool WriteUpdateCfg(byte Slave_Address, UInt16 updatet_register, int update_t, int delta_h, int delta_t)
         {
             UInt16[] temp = new UInt16[2];
 
             temp[0] = (UInt16)update_t;
-            if (!bs.Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_NB_UPDATET, 1, temp))
+            if (!bs.Preset_Multiple_Registers(Slave_Address, updatet_register, 1, temp))
             {
                 return false;
             }

@@ -6939,7 +6939,6 @@ namespace SellaVio
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "FZ152_CFG";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "FZ152电表配置";
             this.groupBox2.ResumeLayout(false);
             this.groupBox2.PerformLayout();

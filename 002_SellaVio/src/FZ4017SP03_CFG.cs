@@ -142,7 +142,9 @@ namespace SellaVio
 
             try
             {
-                totalizer = Convert.ToUInt32(textBox_FZ4017SP03CFG_Totalizer.Text);
+                // The device holds the total in hundredths, as read_totalizer divides it; a total
+                // that does not fit returns here, as text that does not parse.
+                totalizer = checked(Convert.ToUInt32(textBox_FZ4017SP03CFG_Totalizer.Text) * 100);
             }
             catch
             {
@@ -157,8 +159,7 @@ namespace SellaVio
             }
 
             mbcom.FZ4017SP03WriteRange(f1.g_ID, range);
-            // The device holds the total in hundredths, as read_totalizer divides it.
-            mbcom.FZ4017SP03WriteTotalizer(f1.g_ID, totalizer * 100);
+            mbcom.FZ4017SP03WriteTotalizer(f1.g_ID, totalizer);
 
             stsStatus.Text = f1.bs.modbusStatus;
         }

@@ -57,7 +57,7 @@ namespace SellaVio
 
             // Firmware 7.210 and later offers 25 channels. ReadRFPara and button31_Click select
             // channels by index into this list, so its length bounds the index they may set.
-            if (f1.g_FWVer >= 7.210f)
+            if (f1.g_FWVer >= 7.210)
             {
                 comboBox_Lora_channel.Items.Clear();
                 comboBox_Lora_channel.Items.AddRange(new object[] {
@@ -105,7 +105,7 @@ namespace SellaVio
             ReadRFAssostatus();
             // The offline-handling mode exists only from firmware 7.26; older firmware keeps the
             // group disabled on its first option.
-            if (f1.g_FWVer >= 7.2600f)
+            if (f1.g_FWVer >= 7.2600)
             {
                 groupBox_disConnectMode.Enabled = true;
                 ReadDisConnectMode();
@@ -124,7 +124,7 @@ namespace SellaVio
             int cid = 0, gid = 0, channel = 0, sf = 7, bw = 125;
 
             int channelMax = 7;
-            if (f1.g_FWVer >= 7.210f)
+            if (f1.g_FWVer >= 7.210)
             {
                 channelMax = 25;
             }
@@ -367,7 +367,7 @@ namespace SellaVio
                 cid = (int)r.Next(1, 0xffff);
                 this.textBox_RFCID.Text = cid.ToString("X4");
 
-                if (f1.g_FWVer >= 7.210f)
+                if (f1.g_FWVer >= 7.210)
                 {
                     channel = cid % 25;
                 }
@@ -432,7 +432,7 @@ namespace SellaVio
 
                 // Bandwidth is sent only from firmware 7.3 on. Older firmware gets the call
                 // without it, so the bandwidth choice has no effect there.
-                if (f1.g_FWVer >= 7.3f)
+                if (f1.g_FWVer >= 7.3)
                 {
                     mbcom.WriteRFPara(f1.g_ID, isDisabled, gid, cid, channel, sf, bw);
                 }

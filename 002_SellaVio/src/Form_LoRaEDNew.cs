@@ -57,7 +57,7 @@ namespace SellaVio
             // Firmware 7.21 and later offers 25 channels, matching eRFCHANNEL up to RFCHANNEL_NUM.
             // Earlier firmware offers only 0 to 4. The combo box index is the channel number
             // written to the device, so the item list must stay in that order.
-            if(f1.g_FWVer >= (float)7.21)
+            if(f1.g_FWVer >= 7.21)
             {
                 comboBox_Lora_channel.Items.Clear();
                 comboBox_Lora_channel.Items.AddRange(new object[] {
@@ -127,7 +127,7 @@ namespace SellaVio
             int nRouteType = 0;
 
             int nRF_num = 5;
-            if (f1.g_FWVer >= (float)7.21)
+            if (f1.g_FWVer >= 7.21)
             {
                 nRF_num = (int)eRFCHANNEL.RFCHANNEL_NUM;
             }
@@ -307,7 +307,7 @@ namespace SellaVio
 
 
                 //写无线设置
-                if (f1.g_FWVer >= (float)7.30)
+                if (f1.g_FWVer >= 7.30)
                 {
                     mbcom.WriteRFPara(f1.g_ID, bEnable, uGroupID, uCardID, nChannel, sf, bw);
                 }

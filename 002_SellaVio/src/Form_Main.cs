@@ -165,6 +165,7 @@ namespace SellaVio
 
         private void button_Connect_Click(object sender, EventArgs e)
         {
+            label_Identity.Text = "";
             if (isOpen)
             {
                 bs.Close();

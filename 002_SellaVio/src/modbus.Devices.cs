@@ -106,7 +106,9 @@ namespace SellaVio
             day = (byte)((tmp >> 17) & 0x1F);
             month = (byte)((tmp >> 22) & 0x0F);
             year = (UInt16)(((tmp >> 26) & 0x3F) + 2000);
-            return true;
+            // A unit never stamped holds no valid date (0): report none.
+            return month >= 1 && month <= 12 && day >= 1 && day <= DateTime.DaysInMonth(year, month)
+                && hour < 24 && minute < 60 && second < 60;
         }
 
         public bool WriteProDate(byte Slave_Address, UInt16 year, byte month, byte day, byte hour, byte minute, byte second)

@@ -389,6 +389,24 @@ namespace SellaVio.Tests
         }
 
         [Fact]
+        public void FZ660_LoRaUpload_1440MinutesReadsBack()
+        {
+            // Model nibble 0xC: the LoRa link instead of the profile's NB.
+            Ui.On("FZ660_CFG", main =>
+            {
+                main.bs.Preset_Multiple_Registers(main.g_ID, 1000, 1, new ushort[] { 0x000C });
+                main.ReadIdentity();
+            }, (device, main, f) =>
+            {
+                Combo(f, "comboBox_UpdateT").SelectedIndex = 9;
+                Ui.Click(f, "button_Update_W");
+                Combo(f, "comboBox_UpdateT").SelectedIndex = 0;
+                Ui.Click(f, "button_Update_R");
+                Assert.Equal("1440", Ui.Text(f, "comboBox_UpdateT"));
+            }, "fz660");
+        }
+
+        [Fact]
         public void FZ660_ProductTypeWrite_ChangesDeviceAndReadsBack()
         {
             On("fz660", "FZ660_CFG", (device, main, f) =>

@@ -47,6 +47,15 @@ namespace SellaVio.Tests
         }
 
         [Fact]
+        public void Open_WholeWindowOnScreen()
+        {
+            OnFZ152((device, f) =>
+            {
+                Assert.True(f.Left >= 0 && f.Top >= 0, f.Location.ToString());
+            });
+        }
+
+        [Fact]
         public void PortWrite_ChangesDeviceAndReadsBack()
         {
             OnFZ152((device, f) =>

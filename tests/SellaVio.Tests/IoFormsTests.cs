@@ -164,6 +164,19 @@ namespace SellaVio.Tests
         }
 
         [Fact]
+        public void FZ4017SP03_TotalTooLarge_SendsNothing()
+        {
+            On("FZ4017SP03_CFG", (device, main, f) =>
+            {
+                Set(f, "textBox_FZ4017SP03CFG_Range", "800");
+                Set(f, "textBox_FZ4017SP03CFG_Totalizer", "50000000");
+                Ui.Click(f, "button_FZ4017SP03CFG_Modify");
+                Assert.Equal(500, device.Holding(100));
+                Assert.Equal(new[] { 0, 12345 }, Regs(device, 2, 2));
+            }, "fz4017sp03");
+        }
+
+        [Fact]
         public void FZ4017SP03_Calibration_ReadsCodeAndWritesZeroAndFull()
         {
             On("FZ4017SP03_CFG", (device, main, f) =>

@@ -304,6 +304,34 @@ namespace SellaVio.Tests
             }
         }
 
+        [Fact]
+        public void APV2_FirmwareExactlyAtEachLimit_CountsAsThatFirmware()
+        {
+            using (var device = new DeviceStub("lora_apv2"))
+            {
+                Ui.Run(() =>
+                {
+                    Form_Main main = Ui.Connect(device);
+                    void Firmware(ushort fw)
+                    {
+                        main.bs.Preset_Multiple_Registers(main.g_ID, 1002, 1, new ushort[] { fw });
+                        main.ReadIdentity();
+                    }
+                    Firmware(721);
+                    Ui.Open(main, "Form_LoRaAPV2", f => Assert.Equal(25, Combo(f, "comboBox_Lora_channel").Items.Count));
+                    Firmware(726);
+                    Ui.Open(main, "Form_LoRaAPV2", f => Assert.True(Ui.Find<GroupBox>(f, "groupBox_disConnectMode").Enabled));
+                    Firmware(730);
+                    Ui.Open(main, "Form_LoRaAPV2", f =>
+                    {
+                        Combo(f, "comboBox_Lora_bw").SelectedIndex = 2;
+                        Ui.Click(f, "button_RF_Key_W");
+                        Assert.Equal(500, device.Holding(1613));
+                    });
+                });
+            }
+        }
+
         // ---------- Form_LoRaED (FW < 7.02 end device) ----------
 
         [Fact]
@@ -504,6 +532,26 @@ namespace SellaVio.Tests
                         Ui.Click(f, "button_RFPara_W");
                         Assert.Equal(2, device.Holding(1610));
                         Assert.Equal(500, device.Holding(1613));
+                    });
+                });
+            }
+        }
+
+        [Fact]
+        public void EDNew_Firmware730_WritesBandwidth()
+        {
+            using (var device = new DeviceStub("lora_ednew"))
+            {
+                Ui.Run(() =>
+                {
+                    Form_Main main = Ui.Connect(device);
+                    main.bs.Preset_Multiple_Registers(main.g_ID, 1002, 1, new ushort[] { 730 });
+                    main.ReadIdentity();
+                    Ui.Open(main, "Form_LoRaEDNew", f =>
+                    {
+                        Combo(f, "comboBox_Lora_bw").SelectedIndex = 1;
+                        Ui.Click(f, "button_RFPara_W");
+                        Assert.Equal(250, device.Holding(1613));
                     });
                 });
             }

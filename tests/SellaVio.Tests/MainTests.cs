@@ -39,6 +39,21 @@ namespace SellaVio.Tests
         }
 
         [Fact]
+        public void Disconnect_ClearsIdentity()
+        {
+            using (var device = new DeviceStub("default"))
+            {
+                Ui.Run(() =>
+                {
+                    Form_Main main = Ui.Connect(device);
+                    Ui.Click(main, "button_Connect");
+                    Assert.False(main.isOpen);
+                    Assert.Equal("", Ui.Text(main, "label_Identity"));
+                });
+            }
+        }
+
+        [Fact]
         public void ExceptionReply_IsReportedAndNotRetried()
         {
             using (var device = new DeviceStub("default"))

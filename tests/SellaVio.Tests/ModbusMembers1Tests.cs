@@ -42,6 +42,16 @@ namespace SellaVio.Tests
         }
 
         [Fact]
+        public void Factory_DateNeverSet_OpensAndStampsIt()
+        {
+            Ui.On("Form_Factory", main => main.bs.Preset_Multiple_Registers(main.g_ID, 1024, 2, new ushort[] { 0, 0 }), (device, main, f) =>
+            {
+                Ui.Click(f, "button_ProDate_Set");
+                Assert.Equal(DateTime.Now.Year - 2000, device.Holding(1024) >> 10);
+            }, "factory");
+        }
+
+        [Fact]
         public void Factory_BeforeFW72_LeavesProductionDateAlone()
         {
             On("default", "Form_Factory", (device, main, f) =>
