@@ -9,11 +9,6 @@ namespace SellaVio
     public class Com_FZ160
     {
         private const UInt16 REGISTER_ADDRESS_P645_EN = 201;
-        private const UInt16 REGISTER_ADDRESS_P645_TYPE = 202;
-        private const UInt16 REGISTER_ADDRESS_P645_ADDRESS = 203;
-        private const UInt16 REGISTER_ADDRESS_P645_ADDRESS_M = 204;
-        private const UInt16 REGISTER_ADDRESS_P645_ADDRESS_L = 205;
-        private const UInt16 REGISTER_ADDRESS_P645_CT = 206;           // register assumed: no map in the sources
         private const UInt16 P645_BLOCK_SIZE = 6;                      // register assumed: no map in the sources
 
         private modbus bs;

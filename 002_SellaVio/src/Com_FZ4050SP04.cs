@@ -10,9 +10,6 @@ namespace SellaVio
     public class Com_FZ4050SP04
     {
         private const UInt16 REGISTER_ADDRESS_DCNT0 = 2;
-        private const UInt16 REGISTER_ADDRESS_DCNT1 = 4;
-        private const UInt16 REGISTER_ADDRESS_DCNT2 = 6;
-        private const UInt16 REGISTER_ADDRESS_DCNT3 = 8;
         private const UInt16 REGISTER_ADDRESS_DCNT_EN = 9002;
         private const UInt16 REGISTER_ADDRESS_DCNT_SPEED = 9003;       // register assumed: no map in the sources
 

@@ -4,12 +4,12 @@ namespace SellaVio
 {
     /// <summary>
     /// FZ607 environment monitoring terminal. Calibration, alarm, delta and upload registers follow
-    /// Com_FZ600NEW, which does the calibration; alarm limits and deltas are signed tenths on the
-    /// device and units here.
+    /// Com_FZ600NEW, which does the calibration and the alarm limits (signed tenths on the device,
+    /// whole units here); the deltas at 0x2332 are read here as unsigned tenths, as Com_FZ600NEW
+    /// reads them with the upload interval.
     /// </summary>
     public class Com_FZ607
     {
-        private const UInt16 REGISTER_ADDRESS_H_ALM_H = 0x232A;
         private const UInt16 REGISTER_ADDRESS_H_ALM_DELTA = 0x2332;
         private const UInt16 REGISTER_ADDRESS_PM_TYPE = 0x234C;        // register assumed: no map in the sources
         private const UInt16 REGISTER_ADDRESS_PM_POLLINTERVAL = 0x234D; // register assumed: no map in the sources
@@ -35,26 +35,22 @@ namespace SellaVio
             return new Com_FZ600NEW(bs).FZ600NEW_Writeab(Slave_Address, type, a, b);
         }
 
-        //读温湿度报警参数: 上下限, 湿度变化量(%RH), 温度变化量(℃), 蜂鸣器
+        //读温湿度报警参数: 上下限与蜂鸣器(Com_FZ600NEW, 整数), 湿度变化量(%RH), 温度变化量(℃)
         public bool FZ607_ReadHTAlmCfg(byte Slave_Address, ref double h_h, ref double h_l, ref double t_h, ref double t_l,
             ref double delta_h, ref double delta_t, ref bool buffer_en)
         {
-            UInt16[] temp = new UInt16[5];
+            int hh = 0, hl = 0, th = 0, tl = 0;
+            UInt16[] temp = new UInt16[2];
 
-            if (!bs.Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_H_ALM_H, 5, ref temp))
+            if (!new Com_FZ600NEW(bs).FZ600NEW_ReadHTAlmCfg(Slave_Address, ref hh, ref hl, ref th, ref tl, ref buffer_en)
+                || !bs.Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_H_ALM_DELTA, 2, ref temp))
             {
                 return false;
             }
-            h_h = (Int16)temp[0] / 10.0;
-            h_l = (Int16)temp[1] / 10.0;
-            t_h = (Int16)temp[2] / 10.0;
-            t_l = (Int16)temp[3] / 10.0;
-            buffer_en = (temp[4] == 1);
-
-            if (!bs.Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_H_ALM_DELTA, 2, ref temp))
-            {
-                return false;
-            }
+            h_h = hh;
+            h_l = hl;
+            t_h = th;
+            t_l = tl;
             delta_h = temp[0] / 10.0;
             delta_t = temp[1] / 10.0;
             return true;
@@ -64,14 +60,9 @@ namespace SellaVio
         public bool FZ607_WriteHTAlmCfg(byte Slave_Address, double h_h, double h_l, double t_h, double t_l,
             double delta_h, double delta_t, bool buffer_en)
         {
-            UInt16[] temp = new UInt16[5];
+            UInt16[] temp = new UInt16[2];
 
-            temp[0] = (UInt16)(int)(h_h * 10);
-            temp[1] = (UInt16)(int)(h_l * 10);
-            temp[2] = (UInt16)(int)(t_h * 10);
-            temp[3] = (UInt16)(int)(t_l * 10);
-            temp[4] = (UInt16)(buffer_en ? 1 : 0);
-            if (!bs.Preset_Multiple_Registers(Slave_Address, REGISTER_ADDRESS_H_ALM_H, 5, temp))
+            if (!new Com_FZ600NEW(bs).FZ600NEW_WriteHTAlmCfg(Slave_Address, (int)h_h, (int)h_l, (int)t_h, (int)t_l, buffer_en))
             {
                 return false;
             }

@@ -209,7 +209,7 @@ namespace SellaVio
                 MessageBox.Show("请先选择AI通道", "示例科技");
                 return;
             }
-            if (mbcom.WriteFBox4033AICal(id, ch, 0))
+            if (mbcom.WriteFBox4033AICal(f1.g_ID, ch, 0))
             {
                 MessageBox.Show("满量程标定成功", "示例科技");
             }

@@ -55,11 +55,11 @@ namespace SellaVio
             // RT calls. Every handler below repeats this same test.
             if ((f1.g_CPU == 0x88) || (f1.g_CPU == 0xB0) || (f1.g_CPU == 0x1CC))
             {
-                if (!mbcom.FZ_ReadRTType(id, ref rt_type)) return;
+                mbcom.FZ_ReadRTType(id, ref rt_type);
             }
             else
             {
-                if (!f1.bs.ReadRTSignType(f1.g_ID, ref rt_type)) return;
+                f1.bs.ReadRTSignType(f1.g_ID, ref rt_type);
             }
 
             // rt_type is used directly as the combo index, so device codes must follow the seven

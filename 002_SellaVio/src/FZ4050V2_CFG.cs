@@ -360,6 +360,7 @@ namespace SellaVio
             this.button_exit.Text = "退出";
             this.button_exit.UseVisualStyleBackColor = false;
             this.button_exit.Click += new System.EventHandler(this.button_exit_Click);
+            this.button_exit.MouseCaptureChanged += new System.EventHandler(this.button_exit_Click);
             // 
             // groupBox2
             // 

@@ -1432,7 +1432,7 @@ namespace SellaVio
                 {
                     this.groupBox_AC_TC.Enabled = false;
                 }
-                if ((this.f1.RTC_EN) && (this.f1.IR_EN) && this.f1.CT_NUM != 0)
+                if ((this.f1.RTC_EN) && (this.f1.IR_EN))
                 {
                     this.groupBox_AC_TC.Enabled = true;
                 }

@@ -360,7 +360,6 @@ namespace SellaVio
         {
 			byte bMode = 0;
 			bool bEnable = false;
-			if (comboBox_ECOCfg_Mode.SelectedIndex < 0) return;
 			bMode = (byte)comboBox_ECOCfg_Mode.SelectedIndex;
 			bEnable = checkBox_ECOCfg_Enable.Checked;
 			f1.bs.FZ810_SetECOCfg(f1.g_ID, bEnable, bMode);
@@ -428,7 +427,6 @@ namespace SellaVio
 
 		private void button_ECOACTemp_Write_Click(object sender, EventArgs e)
 		{
-			if (comboBox_ECOACTemp_HotOnT.SelectedIndex < 0 || comboBox_ECOACTemp_ColdOnT.SelectedIndex < 0 || comboBox_ECOACTemp_HotOffT.SelectedIndex < 0 || comboBox_ECOACTemp_ColdOffT.SelectedIndex < 0) return;
 			byte bHotOnTemp = 0; //制热开启温度, 22:关闭
 			byte bColdOnTemp = (byte)(comboBox_ECOACTemp_ColdOnT.SelectedIndex + MIN_ACTEMP_COLDONTEMP); //制冷开启温度
 			byte bHotOffTemp = 0; //制热节能温度
@@ -537,7 +535,6 @@ namespace SellaVio
 
 		private void button_ECOACBody_Write_Click(object sender, EventArgs e)
 		{
-			if (comboBox_ECOACBody_Mode.SelectedIndex < 0 || comboBox_ECOACBody_StartSleepT.SelectedIndex < 0 || comboBox_ECOACBody_EndSleepT.SelectedIndex < 0) return;
 			byte bMode = (byte)comboBox_ECOACBody_Mode.SelectedIndex; //ECO人体探测模式
 			byte bOffDelayT = 15; //关闭延时
 			byte bStartSleepT = (byte)comboBox_ECOACBody_StartSleepT.SelectedIndex; //午睡起始时间
@@ -630,7 +627,6 @@ namespace SellaVio
         {
 			byte bOnT = DFT_ACTIMER_ONTIME;
 			byte bOffT = DFT_ACTIMER_OFFTIME;
-			if (comboBox_ECOACTime_OnT.SelectedIndex < 0 || comboBox_ECOACTime_OffT.SelectedIndex < 0) return;
 			if (comboBox_ECOACTime_OnT.SelectedIndex == 0)
 			{
 				bOnT = MAX_ACTIMER_ONTIME;

@@ -253,7 +253,6 @@ namespace SellaVio
             Worksheet sheet2 = book.Worksheets[2];
             Worksheet sheetTemp = book.Worksheets.Add("Copy");
             sheetTemp.CopyFrom(sheet2);
-            sheetTemp.Clear();
             range = sheetTemp.Range["A1:H5"];
             range.ColumnWidth = 12;
             range.Style.HorizontalAlignment = HorizontalAlignType.Center;
@@ -304,7 +303,7 @@ namespace SellaVio
             sheetTemp.Range["H1"].ColumnWidth = 13;
             sheetTemp.Range["H2:H5"].Merge();
             sheetTemp.Range["H2"].NumberValue = s_FZ150NewCfg_Com.comovertimer;
-            book.SaveToFile(execlFileName, FileFormat.Version2013);
+            book.SaveToFile(execlFileName, FileFormat.Version97to2003);
             return 0;
         }
         int Restore_FZ150NewCfg()

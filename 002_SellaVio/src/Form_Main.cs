@@ -211,6 +211,7 @@ namespace SellaVio
             g_CPU = r[5];
             g_HDVer = r[8] / 10.0;
             g_SPVer = r[9];
+            // Radio codes of the model nibbles assumed: 0xC LoRa, 3 FSK, 0xB NB, 0xE FG.
             int[] para = { g_Model_Para2, g_Model_Para3, g_Model_Para4 };
             LORA_EN = Array.IndexOf(para, 0xC) >= 0;
             FSK_EN = Array.IndexOf(para, 3) >= 0;
@@ -240,6 +241,8 @@ namespace SellaVio
         /// <summary>The device form the identity points at, where the code gives a rule.</summary>
         internal string SelectForm()
         {
+            // SPVer 4 → FZ4050SP04_CFG comes from Form_CfgBackup; the SPVer rules 0x10 → FZ150SP10_CFG,
+            // 2 → FZ180SP02_CFG and 1 → FZ4080SP01_CFG are assumed.
             switch ((eFZBoardType)g_Board_Type)
             {
                 case eFZBoardType.FZ150:

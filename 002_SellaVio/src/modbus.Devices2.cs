@@ -292,7 +292,8 @@ namespace SellaVio
         // calibration word moved past the eight AD codes.
         const UInt16 REGISTER_ADDRESS_FZ780_AI_CODE = 9004; // register assumed: no map in the sources. AD codes of AI0..AI7
         const UInt16 REGISTER_ADDRESS_FZ780_AI_CAL = 9012;  // register assumed: no map in the sources. Calibrate: ch<<8 | 1 zero / 0 full scale
-        // FZ780 firmware is 4.x, so Com_FZ4060's map for firmware below 7 applies (DO safety at 103).
+        // register assumed: no map in the sources. FZ780 is taken as firmware 4.x, so Com_FZ4060's map
+        // for firmware below 7 applies (DO safety at 103).
         const double FZ780_DO_MAP_VER = 4.4;
 
         public bool FZ780_ReadAIADCode(byte Slave_Address, int ch, ref short code)

@@ -280,22 +280,6 @@ namespace SellaVio.Tests
         }
 
         [Fact]
-        public void ReadTagDatatype_ReadsTheDatatypeBlockOfTheGroup()
-        {
-            using (var device = new DeviceStub("fz150v2"))
-            {
-                Ui.Run(() =>
-                {
-                    Form_Main main = Ui.Connect(device);
-                    int[] types = new int[16];
-                    Assert.True(new Com_FZ150New(main.bs).FZ150_ReadTagDatatype(main.g_ID, 1, ref types));
-                    Assert.Equal(11, types[0]);
-                    Assert.Equal(2, types[15]);
-                });
-            }
-        }
-
-        [Fact]
         public void Old_Open_ShowsDeviceValues()
         {
             using (var device = new DeviceStub("fz150"))

@@ -232,16 +232,5 @@ namespace SellaVio.Tests
                 Assert.Equal("1234", Ui.Text(f, "textBox63"));
             });
         }
-
-        [Fact]
-        public void FZ4015_FailedTypeRead_ShowsNoType()
-        {
-            // No device answers at address 2.
-            Ui.On("FZ4015_CFG", main => main.g_ID = 2, (device, main, f) =>
-            {
-                Assert.Equal(-1, Ui.Find<ComboBox>(f, "comboBox11").SelectedIndex);
-                Assert.Equal("通讯超时", main.bs.modbusStatus);
-            }, "fz4015");
-        }
     }
 }

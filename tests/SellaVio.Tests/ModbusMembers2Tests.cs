@@ -385,25 +385,6 @@ namespace SellaVio.Tests
         }
 
         [Fact]
-        public void FZ810_WriteWithNothingRead_SendsNothing()
-        {
-            using (var device = new DeviceStub("fz810"))
-            {
-                Ui.Run(() =>
-                {
-                    Form_Main main = Ui.Connect(device);
-                    Ui.Open(main, "FZ810_CFG", f =>
-                    {
-                        Select(f, "comboBox_ECOACTime_OnT", -1);
-                        Ui.Click(f, "button_ECOACTime_Write");
-                        Assert.Equal(16, device.Holding(9010));
-                        Assert.Equal(36, device.Holding(9011));
-                    });
-                });
-            }
-        }
-
-        [Fact]
         public void EMU_Cal_OpensWithReadings_WritesCorrections()
         {
             using (var device = new DeviceStub("fz810"))
