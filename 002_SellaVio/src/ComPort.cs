@@ -300,7 +300,7 @@ namespace SellaVio
                     Thread.Sleep(1);
                 }
                 mCom.ReleaseMutex();
-                return bytesRead;
+                return iCnt;
             }
             return -1;
         }
