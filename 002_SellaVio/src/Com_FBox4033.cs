@@ -78,11 +78,11 @@ namespace SellaVio
                                     ref float aie0_value, ref float aie1_value,
                                     ref bool di0_value, ref bool di1_value)
         {
-            // Reads registers 1–8: AI0, AI1, DI0, DI1, then two floats from registers 5–6 and 7–8,
-            // returned as aie0 and aie1.
-            ushort[] buf = new ushort[8];
+            // Reads registers 1–12: AI0, AI1, DI0, DI1, DCNT0, DCNT1, then two floats from registers
+            // 9–10 and 11–12, returned as aie0 and aie1.
+            ushort[] buf = new ushort[12];
             if (bs.Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_AI0,
-                                            8, ref buf) == false)
+                                            12, ref buf) == false)
             {
                 return false;
             }
@@ -95,16 +95,16 @@ namespace SellaVio
             byte[] array = new byte[4];
             // Register pairs are big-endian and BitConverter here is little-endian, so bytes are
             // loaded in reverse. 1.0f arrives as 0x3F80, 0x0000 and becomes bytes 00 00 80 3F.
-            array[3] = (byte)(buf[4] >> 8);
-            array[2] = (byte)(buf[4] & 0xff);
-            array[1] = (byte)(buf[5] >> 8);
-            array[0] = (byte)(buf[5] & 0xff);
+            array[3] = (byte)(buf[8] >> 8);
+            array[2] = (byte)(buf[8] & 0xff);
+            array[1] = (byte)(buf[9] >> 8);
+            array[0] = (byte)(buf[9] & 0xff);
             aie0_value = BitConverter.ToSingle(array, 0);
 
-            array[3] = (byte)(buf[6] >> 8);
-            array[2] = (byte)(buf[6] & 0xff);
-            array[1] = (byte)(buf[7] >> 8);
-            array[0] = (byte)(buf[7] & 0xff);
+            array[3] = (byte)(buf[10] >> 8);
+            array[2] = (byte)(buf[10] & 0xff);
+            array[1] = (byte)(buf[11] >> 8);
+            array[0] = (byte)(buf[11] & 0xff);
             aie1_value = BitConverter.ToSingle(array, 0);
             return true;
         }
