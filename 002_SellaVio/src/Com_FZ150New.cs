@@ -686,35 +686,35 @@ namespace SellaVio
 
             if (group == 0)
             {
-                register_addr = REGISTER_ADDRESS_FZ150_TAGS0_STATUS;
+                register_addr = REGISTER_ADDRESS_FZ150_TAG0_DATATYPE;
             }
             else if(group == 1)
             {
-                register_addr = REGISTER_ADDRESS_FZ150_TAGS16_STATUS;
+                register_addr = (ushort)(REGISTER_ADDRESS_FZ150_TAG0_DATATYPE + 16);
             }
             else if (group == 2)
             {
-                register_addr = REGISTER_ADDRESS_FZ150_TAGS32_STATUS;
+                register_addr = REGISTER_ADDRESS_FZ150_TAG32_DATATYPE;
             }
             else if (group == 3)
             {
-                register_addr = REGISTER_ADDRESS_FZ150_TAGS48_STATUS;
+                register_addr = (ushort)(REGISTER_ADDRESS_FZ150_TAG32_DATATYPE + 16);
             }
             else if (group == 4)
             {
-                register_addr = REGISTER_ADDRESS_FZ150_TAGS64_STATUS;
+                register_addr = REGISTER_ADDRESS_FZ150_TAG64_DATATYPE;
             }
             else if (group == 5)
             {
-                register_addr = REGISTER_ADDRESS_FZ150_TAGS80_STATUS;
+                register_addr = (ushort)(REGISTER_ADDRESS_FZ150_TAG64_DATATYPE + 16);
             }
             else if (group == 6)
             {
-                register_addr = REGISTER_ADDRESS_FZ150_TAGS96_STATUS;
+                register_addr = REGISTER_ADDRESS_FZ150_TAG96_DATATYPE;
             }
             else if (group == 7)
             {
-                register_addr = REGISTER_ADDRESS_FZ150_TAGS112_STATUS;
+                register_addr = (ushort)(REGISTER_ADDRESS_FZ150_TAG96_DATATYPE + 16);
             }
             else
             {
