@@ -178,8 +178,12 @@ namespace SellaVio
             {
                 return false;
             }
-            // The register value is returned as stored, read as signed.
+            // The register value is read as signed. For wx_type 1 the stored minutes are returned as seconds.
             update_t = (Int16)data[0];
+            if (wx_type == 1)
+            {
+                update_t *= 60;
+            }
         
             if (!bs.Read_Holding_Registers(Slave_Address, REGISTER_ADDRESS_NTC_ALM_DELTA,2, ref data))
             {
