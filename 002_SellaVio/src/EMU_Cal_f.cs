@@ -141,6 +141,9 @@ namespace SellaVio {
             if (!f1.bs.FZ810_ReadEMURmsU(f1.g_ID, ref Rms_U)) { this.stsStatus.Text = f1.bs.modbusStatus; return; }
             // Narrowing to float keeps about 7 significant digits. For example, 220 V against a
             // code of 440 gives 0.5.
+            if (Rms_U == 0) {
+                return;
+            }
             float KrmsUFlo = (float) (KrmsU / Rms_U);
             byte[] ArryU = BitConverter.GetBytes(KrmsUFlo);
 
@@ -187,6 +190,9 @@ namespace SellaVio {
             }
 
             if (!f1.bs.FZ810_ReadEMURmsI1(f1.g_ID, ref Rms_I1)) { this.stsStatus.Text = f1.bs.modbusStatus; return; }
+            if (Rms_I1 == 0) {
+                return;
+            }
             float KrmsIFlo = (float) (KrmsI / Rms_I1);
             byte[] ArryI = BitConverter.GetBytes(KrmsIFlo);
 
@@ -229,6 +235,9 @@ namespace SellaVio {
             }
 
             if (!f1.bs.FZ810_ReadEMUPowerP1(f1.g_ID, ref PowerP1)) { this.stsStatus.Text = f1.bs.modbusStatus; return; }
+            if (PowerP1 == 0) {
+                return;
+            }
             float KPowerFlo = (float) (KPower / PowerP1);
             byte[] ArryI = BitConverter.GetBytes(KPowerFlo);
 
