@@ -29,7 +29,7 @@ namespace SellaVio
                 byte[] keyBytes = new byte[_keySize / 8];
                 Array.Copy(Encoding.UTF8.GetBytes(key.PadRight(keyBytes.Length)), keyBytes, keyBytes.Length);
                 rijndaelManaged.Mode = CipherMode.ECB;
-                rijndaelManaged.Padding = PaddingMode.None;
+                rijndaelManaged.Padding = PaddingMode.Zeros;
                 rijndaelManaged.KeySize = _keySize;
                 rijndaelManaged.Key = keyBytes;
                 //返回一个ICryptoTransform接口，其中含有一个块加密方法
