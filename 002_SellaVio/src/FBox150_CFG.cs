@@ -382,9 +382,11 @@ namespace SellaVio
             int new_polling_interval = 0;
             int new_report_interval = 0;
             int new_protocol = 0;
-            // Convert.ToInt32 throws on empty or non-numeric text. Here that happens before any
-            // write. The report interval is parsed only after the polling write has been sent.
-            new_polling_interval = System.Convert.ToInt32(textBox_polling_interval.Text);
+            // Both intervals are parsed before any write. Empty or non-numeric text in either box
+            // leaves the handler without writing anything.
+            if (!int.TryParse(textBox_polling_interval.Text, out new_polling_interval) ||
+                !int.TryParse(textBox_report_interval.Text, out new_report_interval))
+                return;
             //固件小于等于6.03的单位为秒
             if (f1.g_FWVer <= 6.03)
             {
@@ -399,8 +401,6 @@ namespace SellaVio
             }
             mbcom.FBox150_WriteComPollInterval(id, new_polling_interval);
 
-
-            new_report_interval = System.Convert.ToInt32(textBox_report_interval.Text);
             //NB模组以分钟为单位
             if (f1.NB_EN)
             {
@@ -569,9 +569,9 @@ namespace SellaVio
 
                 if (textbox_pt3 == null)
                     return;
-                // Any a below 0.0001, including negatives, is shown as "0", so saving the row
-                // unedited sends 0. Other values show seven decimals: 1 shows "1.0000000".
-                if (s_tag_coff_a[i + s_page * 8] < 0.0001)
+                // Only exact zero is shortened. Other values show seven decimals: 1 shows
+                // "1.0000000".
+                if (s_tag_coff_a[i + s_page * 8] == 0.0)
                     textbox_pt3.Text = "0";
                 else
                     textbox_pt3.Text = s_tag_coff_a[i + s_page * 8].ToString("f7");
