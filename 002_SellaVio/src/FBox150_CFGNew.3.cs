@@ -82,9 +82,9 @@ namespace SellaVio
             }
             if (txt_a == null)
                 return -1;
-            // Any coefficient below 0.0001, negative ones included, is shown as "0". Others show
+            // A zero coefficient is shown as "0". Others show
             // seven decimals, e.g. 1.5 as "1.5000000".
-            if (s_tag_coff_a[row + s_page * 8] < 0.0001)
+            if (s_tag_coff_a[row + s_page * 8] == 0)
                 txt_a.Text = "0";
             else
                 txt_a.Text = s_tag_coff_a[row + s_page * 8].ToString("f7");
