@@ -66,6 +66,10 @@ namespace SellaVio
         private void button_Com1Cfg_Write_Click(object sender, EventArgs e)
         {
 
+            if (comboBox_BAUDRATE1.SelectedIndex < 0 || comboBox_PARITY1.SelectedIndex < 0 || comboBox_STOPBITS1.SelectedIndex < 0)
+            {
+                return;
+            }
             byte BAUDRATE = (byte)(comboBox_BAUDRATE1.SelectedIndex + 3);
             byte PARITY = (byte)comboBox_PARITY1.SelectedIndex;
             if (PARITY > 0)
