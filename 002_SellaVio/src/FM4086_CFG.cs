@@ -286,15 +286,27 @@ namespace SellaVio
         {
             int input_mode = comboBox_DCntMode.SelectedIndex;
             int clr_mode = comboBox_DCnt_ClrMode.SelectedIndex;
-            // Empty or non-numeric text throws here before anything is sent. Pulse text outside 0
-            // to 65535 also throws.
-            int clr_limit = Convert.ToInt32(textBox_DCnt_ClrLimit.Text);
-            int clr_delay = Convert.ToInt32(textBox_DCnt_ClrDelay.Text);
+            // Empty or non-numeric text is shown in the status and nothing is sent. Pulse text
+            // outside 0 to 65535 throws.
+            int clr_limit;
+            int clr_delay;
             int dot = comboBox_DCnt_Dot.SelectedIndex;
-            // Narrowed to single precision, so 0.1 is sent as the nearest float value, not exactly
-            // 0.1.
-            float rate = (float)Convert.ToDouble(textBox_DCnt_Rate.Text);
-            UInt16 pulse = Convert.ToUInt16(textBox_DCnt_Pulse.Text);
+            float rate;
+            UInt16 pulse;
+            try
+            {
+                clr_limit = Convert.ToInt32(textBox_DCnt_ClrLimit.Text);
+                clr_delay = Convert.ToInt32(textBox_DCnt_ClrDelay.Text);
+                // Narrowed to single precision, so 0.1 is sent as the nearest float value, not exactly
+                // 0.1.
+                rate = (float)Convert.ToDouble(textBox_DCnt_Rate.Text);
+                pulse = Convert.ToUInt16(textBox_DCnt_Pulse.Text);
+            }
+            catch (FormatException ex)
+            {
+                this.stsStatus.Text = ex.Message;
+                return;
+            }
 
             mbcom.FM4086_WriteDCntCfg(f1.g_ID, input_mode, clr_mode, clr_limit, clr_delay, rate, dot, pulse);
             this.stsStatus.Text = f1.bs.modbusStatus;
