@@ -555,9 +555,9 @@ namespace SellaVio
             {
                 int _val = 0;
 
-                _val = int.Parse(tx.Text);
+                bool _ok = int.TryParse(tx.Text, out _val);
 
-                if (_val < 1 || _val > 127)
+                if (!_ok || _val < 1 || _val > 127)
                 {
                     MessageBox.Show("有效设备地址范围1 -- 127", "方竹Welsalin");
                     e.Cancel = true;
@@ -773,11 +773,14 @@ namespace SellaVio
             // therefore changes the value sent for the same visible text.
             _type = (UInt16)myComboBox_Type[ch].SelectedIndex;
             _rw = (UInt16)myComboBox_RW[ch].SelectedIndex;
-            // Both address boxes must hold a whole number from 0 to 65535 here. Convert.ToUInt16
-            // throws on empty text or a larger value, and the key filter lets digits of any length
-            // through.
-            _devaddr = Convert.ToUInt16(myTextBox_DevAddr[ch].Text);
-            _regaddr = Convert.ToUInt16(myTextBox_RegAddr[ch].Text);
+            // Both address boxes must hold a whole number from 0 to 65535 here. Empty text or a
+            // larger value is refused and nothing is sent, since the key filter lets digits of any
+            // length through.
+            if (!UInt16.TryParse(myTextBox_DevAddr[ch].Text, out _devaddr) || !UInt16.TryParse(myTextBox_RegAddr[ch].Text, out _regaddr))
+            {
+                MessageBox.Show("有效地址范围0 -- 65535", "方竹Welsalin");
+                return;
+            }
 
             f1.bs.WriteMBCHCfg(f1.g_ID, ch, _en, _type, _rw, _devaddr, _regaddr);
 
