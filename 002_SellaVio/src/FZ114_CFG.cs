@@ -125,36 +125,35 @@ namespace SellaVio
             int value6 = 0;
             bool value7 = false;
             int value8 = 0;
+            if (!int.TryParse(this.textBox_h_h.Text, out value2) || !int.TryParse(this.textBox_h_l.Text, out value4) || !int.TryParse(this.textBox_t_h.Text, out value6) || !int.TryParse(this.textBox_t_l.Text, out value8))
+            {
+                this.stsStatus.Text = "输入无效";
+                return;
+            }
             if (this.checkBox_h_h_en.Checked)
             {
                 value = true;
             }
             // Write results are not checked; each enable flag is sent before its threshold.
             this.f1.bs.WriteH_ALM_H_EN(this.f1.g_ID, value);
-            // Empty or non-numeric text makes Convert.ToInt32 throw, so the writes after this one
-            // are not sent, while those already sent stay on the device.
-            value2 = Convert.ToInt32(this.textBox_h_h.Text);
             this.f1.bs.WriteH_ALM_H(this.f1.g_ID, value2);
             if (this.checkBox_h_l_en.Checked)
             {
                 value3 = true;
             }
             this.f1.bs.WriteH_ALM_L_EN(this.f1.g_ID, value3);
-            value4 = Convert.ToInt32(this.textBox_h_l.Text);
             this.f1.bs.WriteH_ALM_L(this.f1.g_ID, value4);
             if (this.checkBox_t_h_en.Checked)
             {
                 value5 = true;
             }
             this.f1.bs.WriteT_ALM_H_EN(this.f1.g_ID, value5);
-            value6 = Convert.ToInt32(this.textBox_t_h.Text);
             this.f1.bs.WriteT_ALM_H(this.f1.g_ID, value6);
             if (this.checkBox_t_l_en.Checked)
             {
                 value7 = true;
             }
             this.f1.bs.WriteT_ALM_L_EN(this.f1.g_ID, value7);
-            value8 = Convert.ToInt32(this.textBox_t_l.Text);
             this.f1.bs.WriteT_ALM_L(this.f1.g_ID, value8);
             // Shows only the status left by the final write.
             this.stsStatus.Text = this.f1.bs.modbusStatus;
