@@ -213,15 +213,16 @@ namespace SellaVio
             int polling_interval = 0;
             int report_interval = 0;
 
-            // Convert.ToInt32 throws on empty or non-numeric text. Polling is written before the
-            // report text is parsed, so a bad report value still leaves the new polling value
-            // sent.
-            polling_interval = Convert.ToInt32(textBox_polling_interval.Text);
+            // Both values are parsed before anything is sent; empty or non-numeric text sends
+            // nothing.
+            if (!int.TryParse(textBox_polling_interval.Text, out polling_interval))
+                return;
+            if (f1.LORA_EN && !int.TryParse(textBox_report_interval.Text, out report_interval))
+                return;
             mbcom.FZ150_WriteComPollInterval(id, polling_interval);
 
             if (f1.LORA_EN)
             {
-                report_interval = Convert.ToInt32(textBox_report_interval.Text);
                 mbcom.FZ150_WriteReportInterval(id, report_interval);
             }
 
