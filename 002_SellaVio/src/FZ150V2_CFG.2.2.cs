@@ -650,12 +650,19 @@ namespace SellaVio
 		private void button_sample_write_Click(object sender, EventArgs e)
 		{
 			int num = 0;
-			num = Convert.ToInt32(textBox_polling_interval.Text);
+			if (!int.TryParse(textBox_polling_interval.Text, out num))
+			{
+				return;
+			}
 			mbcom.FZ150_WriteComPollInterval(id, num);
 			if (f1.g_FWVer >= 7.03)
 			{
 				int num2 = 0;
-				num2 = Convert.ToInt32(textBox_over_timer.Text);
+				if (!int.TryParse(textBox_over_timer.Text, out num2))
+				{
+					stsStatus.Text = f1.bs.modbusStatus;
+					return;
+				}
 				if (mbcom.FZ150V2_WriteComOverTimer(id, num2))
 				{
 					// Writes the parsed value back so the box shows it normalized, for example
@@ -684,7 +691,10 @@ namespace SellaVio
 		private void button_RFsample_write_Click(object sender, EventArgs e)
 		{
 			int num = 0;
-			num = Convert.ToInt32(textBox_report_interval.Text);
+			if (!int.TryParse(textBox_report_interval.Text, out num))
+			{
+				return;
+			}
 			mbcom.FZ150_WriteReportInterval(id, num);
 			stsStatus.Text = f1.bs.modbusStatus;
 		}
