@@ -230,6 +230,7 @@ namespace SellaVio
                     t6.Enabled = false;
                     t6.Items.Clear();
                     t60.Enabled = true;
+                    t60.ReadOnly = false;
                     t7.Enabled = true;
                     t8.Enabled = true;
                     t9.Enabled = true;
@@ -745,6 +746,7 @@ namespace SellaVio
                     t6.Enabled = false;
                     t6.Items.Clear();
                     t60.Enabled = true;
+                    t60.ReadOnly = false;
                     t7.Enabled = true;
                     t8.Enabled = true;
                     t9.Enabled = true;
