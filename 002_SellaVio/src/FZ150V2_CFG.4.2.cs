@@ -231,6 +231,7 @@ namespace SellaVio
                 }
 
 
+                 textbox_tagaddr.ReadOnly = false;
                  if(this.s_protocol[this.s_tag_com_no[i + (this.s_page * 16)]] == 0 || this.s_protocol[this.s_tag_com_no[i + (this.s_page * 16)]] == 25)
                  {
                      // For protocols 0 and 25 the row is only disabled and its point list emptied.
@@ -638,9 +639,9 @@ namespace SellaVio
                      // The editable field shows the stored tag datatype as two hex digits; for
                      // example, 26 shows as "1A".
                      textbox_tagaddr.Text = this.s_tag_datatype[i + this.s_page * 16].ToString("X2");
-                     // ReadOnly is set only in the two CJT188 branches. Every other branch leaves
-                     // it as it was, so a row keeps the ReadOnly state of the last CJT188 tag
-                     // shown in it.
+                     // ReadOnly is cleared for each row before the protocol branches, and only the
+                     // CJT188-2004 branch sets it again, so a row does not keep the ReadOnly state
+                     // of a tag shown in it earlier.
                      textbox_tagaddr.ReadOnly = false;
 
                      checkbox_en.Checked = this.s_tag_enable[i + this.s_page * 16];
