@@ -172,6 +172,8 @@ namespace SellaVio
             // The port index selects the protocol rules below, so a port must be selected before
             // writing.
             cb3int = cb3.SelectedIndex;
+            if (cb3int < 0)
+                return -1;
 
             tb2 = null;
             tb2str = "textBox_MeterAddr" + row.ToString();
@@ -340,7 +342,15 @@ namespace SellaVio
                 tb3int = cb4.SelectedIndex;
                 // For these protocols the value sent as tag data type is typed in textBox_tagaddr
                 // as hex, e.g. "1F" gives 31.
-                cb5int = int.Parse(tb3.Text, System.Globalization.NumberStyles.HexNumber);
+                try
+                {
+                    cb5int = int.Parse(tb3.Text, System.Globalization.NumberStyles.HexNumber);
+                }
+                catch
+                {
+                    MessageBox.Show("标签数据类型设置错误", f1.manufacturer_logo);
+                    return -1;
+                }
             }
             else if (s_protocol[cb3int] == 8 || s_protocol[cb3int] == 9 || s_protocol[cb3int] == 10 ||
                 s_protocol[cb3int] == 11 || s_protocol[cb3int] == 12 || s_protocol[cb3int] == 13 || s_protocol[cb3int] == 14 ||
