@@ -198,6 +198,10 @@ namespace SellaVio
                 // s_ComNo indexes s_protocol below, so the row needs a port selected; with no
                 // selection SelectedIndex is -1.
                 s_ComNo = ComNo.SelectedIndex;
+                if (s_ComNo < 0)
+                {
+                    return -1;
+                }
             }
 
             foreach (Control c in groupBox_TagCfg.Controls)
@@ -404,7 +408,15 @@ namespace SellaVio
                 s_TagAddr = TagAddr.SelectedIndex;
                 // For protocols 4 and 7 the tag-address text box holds the tag data type, read as
                 // hex: "1F" gives 31.
-                s_TagDataType = Int32.Parse(WP_TagAddr.Text, System.Globalization.NumberStyles.HexNumber);
+                try
+                {
+                    s_TagDataType = Int32.Parse(WP_TagAddr.Text, System.Globalization.NumberStyles.HexNumber);
+                }
+                catch
+                {
+                    MessageBox.Show("标签数据类型设置错误", f1.manufacturer_logo);
+                    return -1;
+                }
             }
             else if (
                 s_protocol[s_ComNo] == 8
