@@ -202,6 +202,7 @@ namespace SellaVio
             }
             else if (s_protocol[cb_comNo.SelectedIndex] == 1)//Modbus
             {
+                tb_TagAddr.ReadOnly = false;
                 cb_SlaveAddr.Enabled = true;
                 tb_RegAddr.Enabled = true;
                 cb_DataType.Enabled = false;
@@ -510,8 +511,8 @@ namespace SellaVio
                 cb_DataType.SelectedIndex = 5;
 
                 // The tag address is fixed for this meter type and locked. ReadOnly is set only
-                // here and in the CJT188 branch, so other protocols keep whatever state it was
-                // last given.
+                // here and in the CJT188, Modbus and EM87036 branches, so other protocols keep
+                // whatever state it was last given.
                 tb_TagAddr.Text = "AA";
                 tb_TagAddr.ReadOnly = true;
             }
@@ -760,6 +761,7 @@ namespace SellaVio
             }
             else if (s_protocol[cb_comNo.SelectedIndex] == 32)//EM87036-Modbus
             {
+                tb_TagAddr.ReadOnly = false;
                 cb_SlaveAddr.Enabled = true;
                 tb_RegAddr.Enabled = true;
                 cb_DataType.Enabled = false;
