@@ -176,6 +176,7 @@ namespace SellaVio
             // 选择modbus标签
             else if (s_protocol[cbo.SelectedIndex] == 1)
             {
+                txttt.ReadOnly = false;
                 cbox.Enabled = true;
                 txt.Enabled = true;
                 cmb.Enabled = false;
@@ -670,6 +671,7 @@ namespace SellaVio
             }
             else if (s_protocol[cbo.SelectedIndex] == 32)
             {
+                txttt.ReadOnly = false;
                 cbox.Enabled = true;
                 txt.Enabled = true;
                 cmb.Enabled = false;
