@@ -107,15 +107,15 @@ namespace SellaVio
                 else if (tag_datatype.SelectedIndex == 3 || tag_datatype.SelectedIndex == 5 || tag_datatype.SelectedIndex == 4 || tag_datatype.SelectedIndex == 6) datatype.SelectedIndex = 3;
                 else if (tag_datatype.SelectedIndex == 7 || tag_datatype.SelectedIndex == 9 || tag_datatype.SelectedIndex == 8 || tag_datatype.SelectedIndex == 10) datatype.SelectedIndex = 5;
                 else if (tag_datatype.SelectedIndex == 11 || tag_datatype.SelectedIndex == 13 || tag_datatype.SelectedIndex == 12 || tag_datatype.SelectedIndex == 14) datatype.SelectedIndex = 3;
-                else if (s_tag_datatype[row + s_page * 16] == 15 ||
-                    s_tag_datatype[row + s_page * 16] == 16 ||
-                    s_tag_datatype[row + s_page * 16] == 17 ||
-                    s_tag_datatype[row + s_page * 16] == 18 ||
-                    s_tag_datatype[row + s_page * 16] == 19) datatype.SelectedIndex = 5;
-                else if (s_tag_datatype[row + s_page * 16] == 20 ||
-                    s_tag_datatype[row + s_page * 16] == 21 ||
-                    s_tag_datatype[row + s_page * 16] == 22 ||
-                    s_tag_datatype[row + s_page * 16] == 23) datatype.SelectedIndex = 3;
+                else if (tag_datatype.SelectedIndex == 15 ||
+                    tag_datatype.SelectedIndex == 16 ||
+                    tag_datatype.SelectedIndex == 17 ||
+                    tag_datatype.SelectedIndex == 18 ||
+                    tag_datatype.SelectedIndex == 19) datatype.SelectedIndex = 5;
+                else if (tag_datatype.SelectedIndex == 20 ||
+                    tag_datatype.SelectedIndex == 21 ||
+                    tag_datatype.SelectedIndex == 22 ||
+                    tag_datatype.SelectedIndex == 23) datatype.SelectedIndex = 3;
                 else datatype.SelectedIndex = 2;
             }
             else if (s_protocol[com_no.SelectedIndex] == 32)
@@ -508,7 +508,20 @@ namespace SellaVio
                     // For protocols 4 and 7 the tag address box carries the tag data type as hex
                     // text, and the address itself comes from the bank combo. For example, "1A"
                     // gives 26.
-                    f_tag_datatype[i] = Int32.Parse(tagAddrtextbox.Text, System.Globalization.NumberStyles.HexNumber);
+                    try
+                    {
+                        f_tag_datatype[i] = Int32.Parse(tagAddrtextbox.Text, System.Globalization.NumberStyles.HexNumber);
+                    }
+                    catch
+                    {
+                        if (f_tag_enable[i])
+                        {
+                            MessageBox.Show("数据类型设置错误", f1.manufacturer_logo);
+                            return;
+                        }
+                        else
+                            f_tag_datatype[i] = 0;
+                    }
                 }
                 else if (s_protocol[f_com_no[i]] == 8 || s_protocol[f_com_no[i]] == 9 || s_protocol[f_com_no[i]] == 10 || s_protocol[f_com_no[i]] == 11 ||
                     s_protocol[f_com_no[i]] == 12 || s_protocol[f_com_no[i]] == 13 || s_protocol[f_com_no[i]] == 14 || s_protocol[f_com_no[i]] == 15 ||
