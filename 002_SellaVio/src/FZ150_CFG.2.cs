@@ -631,11 +631,11 @@ public partial class FZ150_CFG : Form
 			// Only the low byte is kept, so 300 is stored as 44. The same mask is applied on
 			// display.
 			num6 &= 0xFFul;
-			// A negative result only shows a message. The write below still runs with whatever
-			// value num7 holds.
+			// A negative result shows a message and the row is not written.
 			if (getTagAddr(eFZ150_PROTOCOL.FZ150_PROTOCOL_MASTER_MODBUS, comboBox5.SelectedIndex, num8, ref num7) < 0)
 			{
 				MessageBox.Show("请选择正确的MODBUS寄存器地址");
+				return -1;
 			}
 			break;
 		}
@@ -657,6 +657,7 @@ public partial class FZ150_CFG : Form
 			if (getTagAddr(eFZ150_PROTOCOL.FZ150_PROTOCOL_MASTER_DLT645_1997, comboBox5.SelectedIndex, 0, ref num7) < 0)
 			{
 				MessageBox.Show("请选择正确的DLT645功能项");
+				return -1;
 			}
 			break;
 		case eFZ150_PROTOCOL.FZ150_PROTOCOL_MASTER_CJT188:
@@ -673,6 +674,7 @@ public partial class FZ150_CFG : Form
 			if (getTagAddr(eFZ150_PROTOCOL.FZ150_PROTOCOL_MASTER_CJT188, comboBox5.SelectedIndex, 0, ref num7) < 0)
 			{
 				MessageBox.Show("请选择正确的CJT188功能项");
+				return -1;
 			}
 			break;
 		case eFZ150_PROTOCOL.FZ150_PROTOCOL_MASTER_RCX900:
@@ -688,6 +690,7 @@ public partial class FZ150_CFG : Form
 			if (getTagAddr(eFZ150_PROTOCOL.FZ150_PROTOCOL_MASTER_RCX900, comboBox5.SelectedIndex, 0, ref num7) < 0)
 			{
 				MessageBox.Show("请选择正确的RCX900协议功能项");
+				return -1;
 			}
 			break;
 		case eFZ150_PROTOCOL.FZ150_PROTOCOL_MASTER_EPCG2:
@@ -703,6 +706,7 @@ public partial class FZ150_CFG : Form
 			if (getTagAddr(eFZ150_PROTOCOL.FZ150_PROTOCOL_MASTER_EPCG2, comboBox5.SelectedIndex, 0, ref num7) < 0)
 			{
 				MessageBox.Show("请选择正确的EPCG2协议功能项");
+				return -1;
 			}
 			break;
 		}
