@@ -139,8 +139,11 @@ namespace SellaVio
         private void button_RFsample_write_Click_1(object sender, EventArgs e)
         {
             int value = 0;
-            // The text must parse as a whole number of seconds, or Convert.ToInt32 throws.
-            value = Convert.ToInt32(textBox_report_interval.Text);
+            // The text must parse as a whole number of seconds, or nothing is written.
+            if (!int.TryParse(textBox_report_interval.Text, out value))
+            {
+                return;
+            }
 
             if (f1.LORA_EN)
             {
