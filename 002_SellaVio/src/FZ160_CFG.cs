@@ -189,7 +189,14 @@ namespace SellaVio
                 }
             }
             // The ratio must be a decimal number from 0 to 65535.
-            pt = Convert.ToUInt16(  tbpt.Text);
+            try
+            {
+                pt = Convert.ToUInt16(  tbpt.Text);
+            }
+            catch
+            {
+                return;
+            }
 
             nameId = "checkBox_En" + ch.ToString();
             foreach (var item in groupBox_P645Cfg.Controls)
