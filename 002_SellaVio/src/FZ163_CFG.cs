@@ -200,9 +200,9 @@ namespace SellaVio
                     return -1;
                 }
             }
-            // prot must be 0 or 1, the two protocol items. The address shows as 12 hex digits,
-            // e.g. 0x123456 as "000000123456".
-            cbox_PROT.SelectedIndex = prot;
+            // prot 0 or 1 selects one of the two protocol items; any other code shows no selection.
+            // The address shows as 12 hex digits, e.g. 0x123456 as "000000123456".
+            cbox_PROT.SelectedIndex = (prot < cbox_PROT.Items.Count) ? prot : -1;
             txtbox_ADDR.Text        = addr.ToString("X12");
             chk_En.Checked          = enable;
             return 0;
