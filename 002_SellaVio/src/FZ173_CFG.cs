@@ -351,6 +351,12 @@ namespace SellaVio
             byte parity = 0;
             byte stopbit = 0;
 
+            if ((comboBox_BAUDRATE1.SelectedIndex < 0) || (comboBox_PARITY1.SelectedIndex < 0)
+                || (comboBox_STOPBITS1.SelectedIndex < 0))
+            {
+                return;
+            }
+
             // This is the reverse of the read mapping. For example, 9600 (index 3) is sent as 6.
             baud = (byte)(comboBox_BAUDRATE1.SelectedIndex + 3);
             parity = (byte)(comboBox_PARITY1.SelectedIndex);
