@@ -154,9 +154,12 @@ namespace SellaVio
                 }
                 if (InputIDtb != null)
                 {
-                    // Text that is empty or not an integer throws FormatException here. Rows
+                    // Text that is empty or not an integer stops writing here. Rows
                     // before this one have already been written by then.
-                    write_InputID[wkidx] = Convert.ToInt32(InputIDtb.Text);
+                    if (!int.TryParse(InputIDtb.Text, out write_InputID[wkidx]))
+                    {
+                        break;
+                    }
                 }
 
                 OutputIDtb = null;
@@ -171,7 +174,10 @@ namespace SellaVio
                 }
                 if (OutputIDtb != null)
                 { 
-                    write_OutputID[wkidx] = Convert.ToInt32(OutputIDtb.Text);
+                    if (!int.TryParse(OutputIDtb.Text, out write_OutputID[wkidx]))
+                    {
+                        break;
+                    }
                 }
 
                 enabletb = null;
