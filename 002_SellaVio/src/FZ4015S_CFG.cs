@@ -93,7 +93,10 @@ namespace SellaVio
             UInt16 b = 0;
 
             // Interval is in seconds and must parse as 0 to 65535.
-            b = Convert.ToUInt16(textBox_FZ4015S_report_interval.Text);
+            if (!UInt16.TryParse(textBox_FZ4015S_report_interval.Text, out b))
+            {
+                return;
+            }
             mbcom.FZ4015S_WriteUpdateT(id, b);
             stsStatus.Text = f1.bs.modbusStatus;
         }
