@@ -331,9 +331,13 @@ namespace SellaVio
         private void button_FZ4015_WriteNBCfg_Click(object sender, EventArgs e)
         {
             int rt_report_interval = 0;
-            // Text that is not a whole number throws FormatException here, before any request is
+            // Text that is not a whole number is rejected here, before any request is
             // sent.
-            rt_report_interval = Convert.ToInt32(textBox_FZ4015_report_interval.Text);
+            if (!int.TryParse(textBox_FZ4015_report_interval.Text, out rt_report_interval))
+            {
+                MessageBox.Show("请输入整数", "方竹Welsalin");
+                return;
+            }
 
             if (f1.FG_EN)
             {
