@@ -524,7 +524,7 @@ namespace SellaVio
             int addr = 0;
             int channel = 0;
             val = checkBox_AO0P2P_En.Checked;
-            addr = int.Parse(textBox_AO0P2P_SlaveAddr.Text);
+            if (!int.TryParse(textBox_AO0P2P_SlaveAddr.Text, out addr)) addr = AOP2P_SlaveAddr[0];
             channel = comboBox_AO0P2P_CH.SelectedIndex;
             // Each channel's cache is updated only when its own write succeeds, so one failure
             // does not roll back the other channel.
@@ -535,7 +535,7 @@ namespace SellaVio
                 AOP2P_Channel[0] = channel;
             }
             val = checkBox_AO1P2P_En.Checked;
-            addr = int.Parse(textBox_AO1P2P_SlaveAddr.Text);
+            if (!int.TryParse(textBox_AO1P2P_SlaveAddr.Text, out addr)) addr = AOP2P_SlaveAddr[1];
             channel = comboBox_AO1P2P_CH.SelectedIndex;
             if (mbcom.WriteAOP2PCfg(f1.g_ID, 1, val, addr, channel) == true)
             {
