@@ -104,9 +104,9 @@ namespace SellaVio
         private void button_FZ4050V2_WriteUpdate_Click(object sender, EventArgs e)
         {
             int __a = 0;
-            // Empty or non-numeric text throws FormatException, and a value too large for int
-            // throws OverflowException, before anything is written.
-            __a = Convert.ToInt32(textBox_FZ4050V2_report_interval.Text);
+            // Empty, non-numeric or out-of-range text leaves the handler before anything is
+            // written.
+            if (!int.TryParse(textBox_FZ4050V2_report_interval.Text, out __a)) return;
             if (f1.FG_EN)
             {
                 // Zero is sent as 1. Negative values pass through unchanged.
