@@ -77,7 +77,11 @@ namespace SellaVio
         {
             int _reportinterval = 0;
 
-            _reportinterval = Convert.ToInt32(textBox_FZ4055CFG_report_interval.Text);
+            if (!int.TryParse(textBox_FZ4055CFG_report_interval.Text, out _reportinterval))
+            {
+                stsStatus.Text = "输入无效";
+                return;
+            }
 
             if (f1.FG_EN)
             {
