@@ -155,8 +155,11 @@ namespace SellaVio
         private void button_FZ4080_WriteNBCfg_Click(object sender, EventArgs e)
         {
             int interval = 0;
-            // Empty or non-numeric text throws FormatException here, before anything is sent.
-            interval = Convert.ToInt32(textBox_FZ4080_report_interval.Text);
+            // Empty or non-numeric text stops here, before anything is sent.
+            if (!int.TryParse(textBox_FZ4080_report_interval.Text, out interval))
+            {
+                return;
+            }
                 if (f1.FG_EN)
                 {
                     // Zero is raised to 1, so an interval of 0 is never written.
