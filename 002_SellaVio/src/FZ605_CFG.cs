@@ -116,8 +116,11 @@ namespace SellaVio
         {
             int report_interval = 0;
 
-            // Empty or non-numeric text makes Convert.ToInt32 throw before anything is sent.
-            report_interval = Convert.ToInt32(textBox_report_interval.Text);
+            // Empty or non-numeric text is not sent.
+            if (!int.TryParse(textBox_report_interval.Text, out report_interval))
+            {
+                return;
+            }
             mbcom.FZ605_WriteReportInterval(id,report_interval);
 
             stsStatus.Text = f1.bs.modbusStatus;
