@@ -117,7 +117,8 @@ namespace SellaVio
         private void button_FZ7055CFG_WriteRF_Click(object sender, EventArgs e)
         {
             int reportTime = 0;
-            reportTime = System.Convert.ToInt32(textBox_FZ7055CFG_report_interval.Text);
+            if (!int.TryParse(textBox_FZ7055CFG_report_interval.Text, out reportTime))
+                return;
 
             if (f1.FG_EN)
             {
@@ -352,7 +353,7 @@ namespace SellaVio
 
             if (mbcom.FZ7055_ReadDOT(id, ch, ref dotMode, ref dotHour, ref dotMinute, ref dotActive, ref dotEN))
             {
-                dot_mode[ch] = dotMode;
+                dot_mode[ch] = (dotMode <= 1) ? dotMode : 0;
                 for (int i = 0; i < 6; i++)
                 {
                     dot_en[ch, i] = dotEN[i];
