@@ -202,8 +202,11 @@ namespace SellaVio
         {
             int value = 0;
 
-            // Empty or non-numeric text throws here before anything is sent to the device.
-            value = Convert.ToInt32(textBox_CTCoAPCfg_UpdateT.Text);
+            // Empty or non-numeric text is rejected here before anything is sent to the device.
+            if (!int.TryParse(textBox_CTCoAPCfg_UpdateT.Text, out value))
+            {
+                return;
+            }
 
             mbcom.NB_Write_UpdateT(f1.g_ID, value);
             stsStatus.Text = f1.bs.modbusStatus;
