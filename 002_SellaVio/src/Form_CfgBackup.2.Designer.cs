@@ -58,6 +58,13 @@ namespace SellaVio
                         s_FZ150NewCfg_Com.ETH_Enable = sheet.Range["E5"].BooleanValue;
                         s_FZ150NewCfg_Com.ETH_Protocol = (int)sheet.Range["F5"].NumberValue;
                     }
+                    else
+                    {
+                        s_FZ150NewCfg_Com.RS1_Baudrate = (int)sheet.Range["B2"].NumberValue;
+                        s_FZ150NewCfg_Com.RS1_Parity = sheet.Range["D2"].Text;
+                        s_FZ150NewCfg_Com.RS1_Stopbits = (int)sheet.Range["E2"].NumberValue;
+                        s_FZ150NewCfg_Com.RS1_Protocol = (int)sheet.Range["F2"].NumberValue;
+                    }
                     if (!string.Equals(sheet.Range["G1"].Text, "采样间隔"))
                     {
                         MessageBox.Show("文件错误或已损坏--Can not find <采样间隔>", "Welsalin");
@@ -106,7 +113,7 @@ namespace SellaVio
                         s_FZ150NewCfg_Tag[i].DataType = (int)sheet1.Range["J" + (i + 2)].NumberValue;
                     }
                 }
-                catch { }
+                catch { return -1; }
             }
             return 0;
         }
@@ -186,7 +193,7 @@ namespace SellaVio
                         doc.Save(xmlFileName);
                     }
                 }
-                catch { }
+                catch { return -1; }
             }
             return 0;
         }
