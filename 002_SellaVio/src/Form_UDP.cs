@@ -790,12 +790,16 @@ namespace SellaVio
             UInt32 ui_addr = 0;
             UInt16 ui_port = 0;
 
-            // Convert.ToInt32 throws FormatException on empty or non-numeric text, and nothing
-            // here catches it. Each field must hold 0–255 to land in its own byte.
-            i_1 = Convert.ToInt32(this.textBox_NB_RemoteAddr1.Text);
-            i_2 = Convert.ToInt32(this.textBox_NB_RemoteAddr2.Text);
-            i_3 = Convert.ToInt32(this.textBox_NB_RemoteAddr3.Text);
-            i_4 = Convert.ToInt32(this.textBox_NB_RemoteAddr4.Text);
+            // Empty, non-numeric or out-of-range text is reported in the status bar and nothing
+            // is written. Each field must hold 0–255 to land in its own byte.
+            if (!int.TryParse(this.textBox_NB_RemoteAddr1.Text, out i_1) || i_1 < 0 || i_1 > 255 ||
+                !int.TryParse(this.textBox_NB_RemoteAddr2.Text, out i_2) || i_2 < 0 || i_2 > 255 ||
+                !int.TryParse(this.textBox_NB_RemoteAddr3.Text, out i_3) || i_3 < 0 || i_3 > 255 ||
+                !int.TryParse(this.textBox_NB_RemoteAddr4.Text, out i_4) || i_4 < 0 || i_4 > 255)
+            {
+                stsStatus.Text = "IP地址无效";
+                return;
+            }
             // Packs the fields high byte first. For example, 1, 2, 3, 4 gives 0x01020304.
             ui_addr = (UInt32)i_1;
             ui_addr <<= 8;
@@ -805,8 +809,12 @@ namespace SellaVio
             ui_addr <<= 8;
             ui_addr += (UInt32)i_4;
 
-            // Convert.ToUInt16 throws OverflowException for values below 0 or above 65535.
-            ui_port = Convert.ToUInt16(this.textBox_NB_RemotePort.Text);
+            // Values that are not a number from 0 to 65535 are reported and nothing is written.
+            if (!UInt16.TryParse(this.textBox_NB_RemotePort.Text, out ui_port))
+            {
+                stsStatus.Text = "端口无效";
+                return;
+            }
 
             // The write's result is not checked. Success or failure shows only through the status
             // text.
