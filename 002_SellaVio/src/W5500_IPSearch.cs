@@ -47,13 +47,14 @@ namespace SellaVio
             //4.创建并绑定接收端
             try
             {
-                Client_Recv = new UdpClient(remote);
+                Client_Recv = new UdpClient();
                 Client_Recv.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+                Client_Recv.Client.Bind(remote);
                 Client_Recv.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, true);
             }
             catch
             {
-
+                return;
             }
             while (true)
             {
@@ -82,6 +83,14 @@ namespace SellaVio
                         item.SubItems.Add(Port);
                         AddListViewItem(item);
                     }
+                }
+                catch (ObjectDisposedException)
+                {
+                    return;
+                }
+                catch (SocketException)
+                {
+                    return;
                 }
                 catch
                 {
@@ -134,7 +143,7 @@ namespace SellaVio
         private void Udp_FormClosing(object sender, FormClosingEventArgs e)
         {
             //释放接收线程
-            // First, while it waits in Receive: once its socket is closed it loops on exceptions, and an abort there can crash Mono.
+            // First, while it waits in Receive: an abort after its socket is closed can crash Mono.
             try
             {
                 if (Thread_Recv.IsAlive && Thread_Recv != null)
