@@ -90,9 +90,9 @@ namespace SellaVio
                 }
                 if (tb3 == null)
                     return;
-                // Coefficient a below 0.0001 shows as "0". Other values use seven decimals, so 1.5
+                // A zero coefficient a shows as "0". Other values use seven decimals, so 1.5
                 // shows as "1.5000000".
-                if (s_tag_coff_a[i+s_page*8] < 0.0001)
+                if (s_tag_coff_a[i+s_page*8] == 0)
                     tb3.Text = "0";
                 else
                     tb3.Text = s_tag_coff_a[i + s_page * 8].ToString("f7");
