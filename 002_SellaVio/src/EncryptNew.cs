@@ -20,7 +20,7 @@ namespace SellaVio
                 byte[] destinationArray = new byte[num / 8];
                 Array.Copy(Encoding.UTF8.GetBytes(key.PadRight(destinationArray.Length)), destinationArray, destinationArray.Length);
                 managed.Mode = CipherMode.ECB;
-                managed.Padding = PaddingMode.None;
+                managed.Padding = PaddingMode.Zeros;
                 managed.KeySize = num;
                 managed.Key = destinationArray;
                 ICryptoTransform transform = managed.CreateEncryptor();
