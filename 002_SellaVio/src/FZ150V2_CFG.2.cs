@@ -379,14 +379,21 @@ namespace SellaVio
 		private void button_sample_write_Click(object sender, EventArgs e)
 		{
 			int interval = 0;
-			interval = Convert.ToInt32(this.textBox_polling_interval.Text);
+			if (!int.TryParse(this.textBox_polling_interval.Text, out interval))
+			{
+				return;
+			}
 			this.mbcom.FZ150_WriteComPollInterval(this.id, interval);
 			// The timeout is written only on firmware 7.03 or later. The polling interval is
 			// always written.
 			if (this.f1.g_FWVer >= 7.03)
 			{
 				int timewait = 0;
-				timewait = Convert.ToInt32(this.textBox_over_timer.Text);
+				if (!int.TryParse(this.textBox_over_timer.Text, out timewait))
+				{
+					this.stsStatus.Text = this.f1.bs.modbusStatus;
+					return;
+				}
 				if (this.mbcom.FZ150V2_WriteComOverTimer(this.id, timewait))
 				{
 					this.textBox_over_timer.Text = timewait.ToString();
@@ -413,7 +420,10 @@ namespace SellaVio
 		private void button_RFsample_write_Click(object sender, EventArgs e)
 		{
 			int interval = 0;
-			interval = Convert.ToInt32(this.textBox_report_interval.Text);
+			if (!int.TryParse(this.textBox_report_interval.Text, out interval))
+			{
+				return;
+			}
 			this.mbcom.FZ150_WriteReportInterval(this.id, interval);
 			this.stsStatus.Text = this.f1.bs.modbusStatus;
 		}
