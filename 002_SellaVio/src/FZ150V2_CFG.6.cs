@@ -514,7 +514,22 @@ namespace SellaVio
 					tagaddr[i] = cb_tagaddr.SelectedIndex;
 					// For protocols 4 and 7 the tag-address text box holds the tag data type as
 					// hex, and the tag address comes from the combo box.
-					tag_datatype[i] = System.Int32.Parse(tb_tagaddr_meterreg.Text, System.Globalization.NumberStyles.HexNumber);
+					try
+					{
+						tag_datatype[i] = System.Int32.Parse(tb_tagaddr_meterreg.Text, System.Globalization.NumberStyles.HexNumber);
+					}
+					catch
+					{
+						if(tag_enable[i])
+						{
+							System.Windows.Forms.MessageBox.Show("数据类型设置错误", f1.manufacturer_logo);
+							return;
+						}
+						else
+						{
+							tag_datatype[i] = 0;
+						}
+					}
 				}
 				else if(s_protocol[cb_ComNo.SelectedIndex] == 8 ||
 						s_protocol[cb_ComNo.SelectedIndex] == 9 ||
