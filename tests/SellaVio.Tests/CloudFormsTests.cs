@@ -393,6 +393,10 @@ namespace SellaVio.Tests
                 Ui.Click(f, "button_NB_Remote_Get");
                 Assert.Equal("31", Ui.Text(f, "textBox_NB_RemoteAddr4"));
                 Assert.Equal("6000", Ui.Text(f, "textBox_NB_RemotePort"));
+                // A field above 255 would spill into its neighbour: nothing is written.
+                Set(f, "textBox_NB_RemoteAddr4", "300");
+                Ui.Click(f, "button_NB_Remote_Set");
+                Assert.Equal(0x021F, device.Holding(291));
             }, "nb_mapb");
         }
 

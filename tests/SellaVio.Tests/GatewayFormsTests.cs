@@ -192,6 +192,18 @@ namespace SellaVio.Tests
         }
 
         [Fact]
+        public void FBox150_NegativeCoefficient_ShownAndSavedUnchanged()
+        {
+            // a = -2.5 (0xC0200000) in the first row.
+            On("FBox150_CFG", main => main.bs.Preset_Multiple_Registers(main.g_ID, 407, 2, new ushort[] { 0xC020, 0 }), (device, main, f) =>
+            {
+                Assert.Equal("-2.5000000", Ui.Text(f, "textBox_a0"));
+                Ui.Click(f, "button_modify0");
+                Assert.Equal(new[] { 0xC020, 0 }, Regs(device, 407, 2));
+            }, "fbox150");
+        }
+
+        [Fact]
         public void FBox150_RowModify_RefusesReservedRegisterNumber()
         {
             On("FBox150_CFG", (device, main, f) =>
@@ -977,6 +989,9 @@ namespace SellaVio.Tests
         {
             On("FZ173_CFG", (device, main, f) =>
             {
+                // Before a read nothing is selected, and nothing is written.
+                Ui.Click(f, "button_MRS1");
+                Assert.Equal(new[] { 5, 3, 1 }, Regs(device, 100, 3));
                 Ui.Click(f, "button_RRS1");
                 Assert.Equal("4800", Ui.Text(f, "comboBox_BAUDRATE1"));
                 PortRoundTrip(f, device, "1", "button_MRS1", "button_RRS1", 100);

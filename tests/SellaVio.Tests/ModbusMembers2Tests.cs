@@ -442,6 +442,10 @@ namespace SellaVio.Tests
                         Ui.Click(f, "button_EMUCal_KRMS");
                         Assert.Equal(0x3E80, device.Holding(9023));
                         Assert.Equal(0, device.Holding(9024));
+                        // A code of 0 gives no factor: the one on the device stays.
+                        Assert.True(main.bs.Preset_Single_Register(main.g_ID, 1, 0));
+                        Ui.Click(f, "button_EMUCal_KRMS");
+                        Assert.Equal(0x3E80, device.Holding(9023));
                     });
                 });
             }
