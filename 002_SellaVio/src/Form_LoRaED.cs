@@ -369,14 +369,14 @@ namespace SellaVio
 
         void ed_readnet()
         {
-            bool _linked = false, _netok = false, _use_expand = false;
-            ushort _year = 0;
+            bool _linked = false, _passive_en = false, _routed = false;
+            ushort _sfid = 0;
             string _netname = "              ";
-            byte _rssi = 0, _cnt = 0, _asso = 0, _w = 0;
-            UInt32 _cnt_remote = 0;
-            if (mbcom.ReadRFEDInfo(f1.g_ID, ref _linked, ref _netok, ref _use_expand,
-                ref _year, ref _netname, ref _rssi, ref _cnt, ref _asso,
-                ref _w, ref _cnt_remote) == true)
+            byte _rssi_ed = 0, _rssi_ap = 0, _pwr_mode = 0, _vol_percent = 0;
+            UInt32 _snd_cnt = 0;
+            if (mbcom.ReadRFEDInfo(f1.g_ID, ref _linked, ref _passive_en, ref _routed,
+                ref _sfid, ref _netname, ref _rssi_ed, ref _rssi_ap, ref _pwr_mode,
+                ref _vol_percent, ref _snd_cnt) == true)
             {
                 if (_linked)
                 {
@@ -387,7 +387,7 @@ namespace SellaVio
                     textBox_RF_Status.Text = "未连接";
                 }
                 textBox_RF_NetName.Text = _netname;
-                int rssi = _cnt - 128;
+                int rssi = _rssi_ap - 128;
                 label_RF_Rssi.Text = rssi.ToString() + "dBm";
 
                 
@@ -418,7 +418,7 @@ namespace SellaVio
                     newpictureBox_RSSI.Image = SellaVio.Properties.Resources.wireless5;
                 }
 
-                textBox_RF_SndCnt.Text = _cnt_remote.ToString();
+                textBox_RF_SndCnt.Text = _snd_cnt.ToString();
             }
             stsStatus.Text = f1.bs.modbusStatus;
 
