@@ -6,7 +6,7 @@ namespace SellaVio
         /// 必需的设计器变量。
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-#if false // Form_CfgBackup.7.cs holds the Dispose and InitializeComponent in use (the 导出/导入 layout with the visible progress bar).
+#if false // Form_CfgBackup.RestoreAndLayout.cs holds the Dispose and InitializeComponent in use (the 导出/导入 layout with the visible progress bar).
 
         /// <summary>
         /// 清理所有正在使用的资源。
