@@ -104,7 +104,7 @@ namespace SellaVio
                         modbusStatus = "发送失败";
                         continue;
                     }
-                    // ComPort.Read does not return the count; judge by address, code and CRC.
+                    // A short reply leaves zeros in the buffer; judge by address, code and CRC.
                     byte[] head = new byte[256];
                     port.Read(ref head, 5);
                     if (head[0] != slave)
