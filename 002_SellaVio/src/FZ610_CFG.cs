@@ -125,12 +125,14 @@ namespace SellaVio
             {
                 val = true;
             }
-            // The enable flag is written before the limit text is parsed. If Convert.ToInt32
-            // cannot parse that text, the handler ends with the flag already sent and both limits
-            // and the low-side flag unsent.
+            // Both limits are parsed before anything is written, so text that is no integer
+            // returns at once with nothing sent.
+            if (!int.TryParse(textBox_h_h.Text, out h) || !int.TryParse(textBox_h_l.Text, out l))
+            {
+                return;
+            }
             f1.bs.WriteH_ALM_H_EN(f1.g_ID, val);
 
-            h = Convert.ToInt32(textBox_h_h.Text);
             f1.bs.WriteH_ALM_H(f1.g_ID, h);
 
             if (checkBox_h_l_en.Checked)
@@ -139,7 +141,6 @@ namespace SellaVio
             }
             f1.bs.WriteH_ALM_L_EN(f1.g_ID, val2);
 
-            l = Convert.ToInt32(textBox_h_l.Text);
             f1.bs.WriteH_ALM_L(f1.g_ID, l);
             // The write calls return nothing that is checked here, so the strip shows only the
             // status left by the last write.
@@ -185,11 +186,14 @@ namespace SellaVio
             {
                 val = true;
             }
-            // Same order as the humidity handler: flag first, then limit, for the high side and
-            // then the low side.
+            // Same order as the humidity handler: both limits parsed first, then flag and limit
+            // for the high side and then the low side.
+            if (!int.TryParse(textBox_t_h.Text, out h) || !int.TryParse(textBox_t_l.Text, out l))
+            {
+                return;
+            }
             f1.bs.WriteT_ALM_H_EN(f1.g_ID, val);
 
-            h = Convert.ToInt32(textBox_t_h.Text);
             f1.bs.WriteT_ALM_H(f1.g_ID, h);
 
             if (checkBox_t_l_en.Checked)
@@ -198,7 +202,6 @@ namespace SellaVio
             }
             f1.bs.WriteT_ALM_L_EN(f1.g_ID, val2);
 
-            l = Convert.ToInt32(textBox_t_l.Text);
             f1.bs.WriteT_ALM_L(f1.g_ID, l);
             stsStatus.Text = f1.bs.modbusStatus;
         }

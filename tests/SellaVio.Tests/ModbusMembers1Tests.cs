@@ -149,6 +149,16 @@ namespace SellaVio.Tests
                 Ui.Click(f, "button_HTCal_R");
                 Assert.Equal("15", Ui.Text(f, "textBox_h_l"));
                 Assert.Equal("-1.5000", Ui.Text(f, "textBox_HCal_b"));
+
+                Check(f, "checkBox_h_h_en").Checked = false;
+                Set(f, "textBox_h_h", "");
+                Ui.Click(f, "button_h_h");
+                Assert.Equal(1, device.Holding(0xC8));
+                Ui.Click(f, "button113");
+                Check(f, "checkBox_t_h_en").Checked = false;
+                Set(f, "textBox_t_l", "x");
+                Ui.Click(f, "button_t_h");
+                Assert.Equal(1, device.Holding(0xCC));
             });
         }
 
