@@ -1448,8 +1448,7 @@ namespace SellaVio
             if (this.textBox90.Text != "")
             {
                 int em = 0;
-                em = int.Parse(this.textBox90.Text);
-                if (em < 0 || em > 999)
+                if (!int.TryParse(this.textBox90.Text, out em) || em < 0 || em > 999)
                 {
                     MessageBox.Show("空调类型编码范围0 -- 999", "方竹Welsalin", MessageBoxButtons.OK);
                     this.textBox90.Text = em.ToString();
@@ -2248,6 +2247,10 @@ namespace SellaVio
         private void button_AC_TC_W_Click(object sender, System.EventArgs e)
         {
             // 写入温控
+            if (this.comboBox_AC_TCH.SelectedIndex < 0 || this.comboBox_AC_TCL.SelectedIndex < 0)
+            {
+                return;
+            }
             bool en = this.checkBox_AC_TC.Checked;
             float tH = this.comboBox_AC_TCH.SelectedIndex + 25;
             float tL = 25 - this.comboBox_AC_TCL.SelectedIndex;
@@ -2347,6 +2350,10 @@ namespace SellaVio
         private void button_AC_TC1_W_Click(object sender, System.EventArgs e)
         {
             // 写入定时1
+            if (this.comboBox_AC_TC1SH.SelectedIndex < 0 || this.comboBox_AC_TC1SM.SelectedIndex < 0 || this.comboBox_AC_TC1EH.SelectedIndex < 0 || this.comboBox_AC_TC1EM.SelectedIndex < 0)
+            {
+                return;
+            }
             bool en = this.checkBox_AC_TC1.Checked;
             byte startH = (byte)this.comboBox_AC_TC1SH.SelectedIndex;
             byte startM = (byte)(this.comboBox_AC_TC1SM.SelectedIndex * 5);
@@ -2375,6 +2382,10 @@ namespace SellaVio
         private void button_AC_TC2_W_Click(object sender, System.EventArgs e)
         {
             // 写入定时时段2
+            if (this.comboBox_AC_TC2SH.SelectedIndex < 0 || this.comboBox_AC_TC2SM.SelectedIndex < 0 || this.comboBox_AC_TC2EH.SelectedIndex < 0 || this.comboBox_AC_TC2EM.SelectedIndex < 0)
+            {
+                return;
+            }
             bool en = this.checkBox_AC_TC2.Checked;
             byte startH = (byte)this.comboBox_AC_TC2SH.SelectedIndex;
             byte startM = (byte)(this.comboBox_AC_TC2SM.SelectedIndex * 5);
@@ -2403,6 +2414,10 @@ namespace SellaVio
         private void button_AC_PC_W_Click(object sender, System.EventArgs e)
         {
             // 写入周期控制
+            if (this.comboBox_AC_PCH.SelectedIndex < 0 || this.comboBox_AC_PCM.SelectedIndex < 0)
+            {
+                return;
+            }
             bool en = this.checkBox_AC_PC.Checked;
             ushort time = (ushort)(this.comboBox_AC_PCH.SelectedIndex * 60 + this.comboBox_AC_PCM.SelectedIndex * 30);
             if (this.f1.bs.WriteACP(this.f1.g_ID, en, time) == true)

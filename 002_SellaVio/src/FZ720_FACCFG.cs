@@ -92,7 +92,16 @@ namespace SellaVio
 
         private void button13_Click(object sender, EventArgs e)
         {
-            float u32 = (float)Convert.ToDouble(textBox17.Text);
+            float u32;
+            // The validation lets an empty box through; text that is no number sends nothing.
+            try
+            {
+                u32 = (float)Convert.ToDouble(textBox17.Text);
+            }
+            catch
+            {
+                return;
+            }
 
             if (f1.bs.WriteACOffCurrent(f1.g_ID, u32))
             {

@@ -75,6 +75,15 @@ namespace SellaVio.Tests
                     Form_Main main = Ui.Connect(device);
                     Ui.Open(main, "FZ720_CFG", f =>
                     {
+                        Ui.Click(f, "button_AC_TC_W");
+                        Ui.Click(f, "button_AC_TC1_W");
+                        Ui.Click(f, "button_AC_TC2_W");
+                        Ui.Click(f, "button_AC_PC_W");
+                        Assert.Equal(new[] { 300, 200, 1, 8, 30, 18, 0, 1, 12, 0, 13, 30, 1, 90 }, Regs(device, 2479, 14));
+                        Ui.Find<TextBox>(f, "textBox90").Text = "abc";
+                        f.ValidateChildren();
+                        Assert.Contains("空调类型编码范围0 -- 999", Ui.Messages);
+
                         Ui.Find<TextBox>(f, "textBox90").Text = "123";
                         Ui.Click(f, "button107");
                         Assert.Equal(123, device.Holding(2477));
@@ -97,6 +106,9 @@ namespace SellaVio.Tests
                         Select(f, "comboBox_AC_TC2EM", 0);
                         Ui.Click(f, "button_AC_TC2_W");
                         Assert.Equal(new[] { 1, 7, 15, 9, 0 }, new[] { device.Holding(2486), device.Holding(2487), device.Holding(2488), device.Holding(2489), device.Holding(2490) });
+                        Select(f, "comboBox_AC_TC1SH", 8);
+                        Select(f, "comboBox_AC_TC1SM", 6);
+                        Select(f, "comboBox_AC_TC1EH", 18);
                         Select(f, "comboBox_AC_TC1EM", 11);
                         Ui.Click(f, "button_AC_TC1_W");
                         Assert.Equal(55, device.Holding(2485));
@@ -214,6 +226,9 @@ namespace SellaVio.Tests
                             Assert.Equal("1234", Ui.Text(g, "textBox42"));
 
                             Ui.Find<TextBox>(g, "textBox17").Text = "1.5";
+                            Ui.Click(g, "button13");
+                            Assert.Equal(15, device.Holding(2493));
+                            Ui.Find<TextBox>(g, "textBox17").Text = "";
                             Ui.Click(g, "button13");
                             Assert.Equal(15, device.Holding(2493));
                             Check(g, "checkBox2", false);
