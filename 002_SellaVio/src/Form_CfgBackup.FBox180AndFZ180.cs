@@ -642,7 +642,10 @@ namespace SellaVio
                                 progressBar_ReadCfg.Value = progressBar_ReadCfg.Value + 1;
                                 // The XML-era I/O stages (old FZ150, FZ4050SP04, FZ4080) go to an XML file beside the workbook.
                                 Backup_SysCfg(dialog.FileName + ".xml");
-                                Backup_FZ150Cfg(dialog.FileName + ".xml");
+                                if (Backup_FZ150Cfg(dialog.FileName + ".xml") < 0)
+                                {
+                                    return;
+                                }
                             }
                             break;
                         case Form_Main.eFZBoardType.FBox150:
@@ -693,7 +696,10 @@ namespace SellaVio
                                 }
                                 progressBar_ReadCfg.Value = progressBar_ReadCfg.Value + 1;
                                 Backup_SysCfg(dialog.FileName + ".xml");
-                                Backup_FZ4050SP04Cfg(dialog.FileName + ".xml");
+                                if (Backup_FZ4050SP04Cfg(dialog.FileName + ".xml") < 0)
+                                {
+                                    return;
+                                }
                             }
                             break;
                         case Form_Main.eFZBoardType.FZ4080:
@@ -705,7 +711,10 @@ namespace SellaVio
                                 }
                                 progressBar_ReadCfg.Value = progressBar_ReadCfg.Value + 1;
                                 Backup_SysCfg(dialog.FileName + ".xml");
-                                Backup_FZ4080Cfg(dialog.FileName + ".xml");
+                                if (Backup_FZ4080Cfg(dialog.FileName + ".xml") < 0)
+                                {
+                                    return;
+                                }
                             }
                             break;
                         default:

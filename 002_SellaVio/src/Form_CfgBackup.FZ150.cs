@@ -122,6 +122,7 @@ namespace SellaVio
                 }
                 catch
                 {
+                    return -1;
                 }
             }
             return 0;
@@ -222,6 +223,7 @@ namespace SellaVio
                 }
                 catch
                 {
+                    return -1;
                 }
             }
             return 0;

@@ -164,7 +164,7 @@ namespace SellaVio
                         return -1;
                     }
 
-                    xn1 = xmlDoc.SelectSingleNode("FGCfg");
+                    xn1 = xmlDoc.DocumentElement.SelectSingleNode("FGCfg");
                     if (xn1 == null)
                     {
                         MessageBox.Show("文件错误或已损坏--Can not find the node <LoRaCfg>", "方竹Welsalin");
@@ -175,8 +175,7 @@ namespace SellaVio
                 }
                 catch
                 {
-
-
+                    return -1;
                 }
             }
 
@@ -427,9 +426,9 @@ namespace SellaVio
         }
 
         /// <summary>
-        /// A missing file returns 0 and leaves s_SysCfg unchanged. Any exception while parsing,
-        /// such as a missing attribute or non-numeric text, is caught and also returns 0, keeping
-        /// the fields already assigned. Only a wrong root or a missing element returns -1.
+        /// A missing file returns 0 and leaves s_SysCfg unchanged. A wrong root or a missing
+        /// element returns -1, and so does any exception while parsing, such as a missing
+        /// attribute or non-numeric text.
         /// </summary>
         int GetSysCfg(string xmlFileName)
         {
@@ -516,8 +515,7 @@ namespace SellaVio
                 }
                 catch
                 {
-
-
+                    return -1;
                 }
             }
 
@@ -638,8 +636,7 @@ namespace SellaVio
                 }
                 catch
                 {
-
-
+                    return -1;
                 }
             }
 

@@ -127,9 +127,9 @@ namespace SellaVio
         private int Backup_FZ4050SP04Cfg(string xmlFileName)
         {
             // This only appends to an existing file whose root is <Config>. If the file is missing
-            // or the root differs, nothing is written. Any exception is swallowed, and 0 is
-            // returned in every case. Each call adds a new element and Save rewrites the whole
-            // file, so calling it twice leaves two copies.
+            // or the root differs, nothing is written and 0 is returned. An exception while
+            // loading or saving returns -1. Each call adds a new element and Save rewrites the
+            // whole file, so calling it twice leaves two copies.
             if (System.IO.File.Exists(xmlFileName) == true)
             {
                 XmlDocument xmlDoc = new XmlDocument();
@@ -150,6 +150,7 @@ namespace SellaVio
                 }
                 catch
                 {
+                    return -1;
                 }
             }
             return 0;
@@ -172,9 +173,8 @@ namespace SellaVio
 
                 try
                 {
-                    // The only cases that return -1 are a wrong root or a missing node. A missing
-                    // file, a missing attribute or a value outside 0 to 65535 returns 0. In that
-                    // case the fields keep whatever was assigned before the failure.
+                    // A wrong root, a missing node, a missing attribute or a value outside 0 to
+                    // 65535 returns -1. A missing file returns 0 without loading anything.
                     xmlDoc.Load(xmlFileName);
                     XmlNode root = xmlDoc.DocumentElement;
                     XmlNode nodeElement = null;
@@ -202,6 +202,7 @@ namespace SellaVio
                 }
                 catch
                 {
+                    return -1;
                 }
             }
             return 0;
@@ -294,6 +295,7 @@ namespace SellaVio
                 }
                 catch
                 {
+                    return -1;
                 }
             }
             return 0;
@@ -307,10 +309,9 @@ namespace SellaVio
 
                 try
                 {
-                    // The only cases that return -1 are a wrong root or a missing node. A missing
-                    // file returns 0 without loading anything. A missing attribute, an empty
-                    // element or an unparsable number throws inside the try and is swallowed: 0 is
-                    // returned and the fields set before the failure keep their new values.
+                    // A wrong root or a missing node returns -1, and so does a missing attribute,
+                    // an empty element or an unparsable number, which throws inside the try. A
+                    // missing file returns 0 without loading anything.
                     xmlDoc.Load(xmlFileName);
                     XmlNode root = xmlDoc.DocumentElement;
                     XmlNode nodeElement = null;
@@ -368,6 +369,7 @@ namespace SellaVio
                 }
                 catch
                 {
+                    return -1;
                 }
             }
             return 0;

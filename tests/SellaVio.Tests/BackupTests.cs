@@ -103,6 +103,21 @@ namespace SellaVio.Tests
                 Assert.Equal(2989, b.Holding(1015));
                 Assert.Equal(0, b.Holding(1037));
             }
+            using (var a = new DeviceStub("backup_fz180"))
+            {
+                Export(a, file);
+            }
+            using (var xlsx = new ExcelPackage(new FileInfo(file)))
+            {
+                xlsx.Workbook.Worksheets["系统参数"].Cells["A3"].Value = "xyz";
+                xlsx.Save();
+            }
+            using (var b = new DeviceStub("backup_fz180_b"))
+            {
+                Restore(b, file);
+                Assert.Equal(new[] { "参数读取失败!" }, Ui.Messages);
+                Assert.Equal(2989, b.Holding(1015));
+            }
             File.Delete(file);
         }
 
@@ -119,6 +134,13 @@ namespace SellaVio.Tests
             {
                 Restore(b, file);
                 Assert.Equal(new[] { 1, 2, 50, 3, 16320, 0, 2 }, Enumerable.Range(140, 7).Select(b.Holding));
+            }
+            File.WriteAllText(file + ".xml", File.ReadAllText(file + ".xml").Replace("<Mode>1</Mode>", "<Mode>x</Mode>"));
+            using (var b = new DeviceStub("backup_fz4080_b"))
+            {
+                Restore(b, file);
+                Assert.Contains("参数读取失败!", Ui.Messages);
+                Assert.Equal(16256, b.Holding(144));
             }
             File.Delete(file);
             File.Delete(file + ".xml");
